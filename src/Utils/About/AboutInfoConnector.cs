@@ -1,0 +1,5 @@
+using System.Windows.Forms;
+using System.Drawing.Imaging;
+
+namespace DevExpress.Utils.About {
+}

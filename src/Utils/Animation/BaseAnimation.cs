@@ -1,0 +1,3 @@
+namespace DevExpress.Utils.Animation {
+    using System.Runtime.CompilerServices;
+}

@@ -1,0 +1,4 @@
+namespace DevExpress.Utils.Animation {
+	using System.ComponentModel.Design;
+	using System.ComponentModel.Design.Serialization;
+}

@@ -1,0 +1,7 @@
+using DevExpress.Utils.Drawing.Helpers;
+namespace DevExpress.Utils 
+{
+	using System.Drawing.Drawing2D;
+	using System.Windows.Forms;
+	using DevExpress.Utils.Drawing;
+}

@@ -1,0 +1,3 @@
+namespace DevExpress.Utils {
+	using Microsoft.Win32;
+}

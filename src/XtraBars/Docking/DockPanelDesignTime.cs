@@ -1,0 +1,4 @@
+namespace DevExpress.XtraBars.Docking {
+	using System.Windows.Forms;
+	using DevExpress.XtraEditors;
+}

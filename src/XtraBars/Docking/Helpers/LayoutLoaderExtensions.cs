@@ -1,0 +1,3 @@
+namespace DevExpress.XtraBars.Docking.Helpers {
+	using DevExpress.XtraBars.Docking;
+}

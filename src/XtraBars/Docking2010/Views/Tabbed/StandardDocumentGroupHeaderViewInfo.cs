@@ -1,0 +1,14 @@
+using DevExpress.XtraTab.ViewInfo;
+using DevExpress.XtraTab;
+
+namespace DevExpress.XtraBars.Docking2010.Views.Tabbed {
+	/// <summary>
+	/// Standard header view info whose pages are created as document group page view infos.
+	/// </summary>
+	class StandardDocumentGroupHeaderViewInfo : BaseTabHeaderViewInfo {
+		public StandardDocumentGroupHeaderViewInfo(BaseTabControlViewInfo viewInfo) : base(viewInfo) { }
+		protected override BaseTabPageViewInfo CreatePage(IXtraTabPage page) {
+			return new StandardDocumentGroupTabPageViewInfo(page);
+		}
+	}
+}

@@ -1,0 +1,4 @@
+namespace DevExpress.XtraEditors.Animation {
+	using System.Windows.Forms;
+
+}
