@@ -28,7 +28,7 @@ namespace DevExpress.Office {
 				return new PropertyKey(0);
 			// Descending order puts the highest declared id first, so for keys 0, 1 and 4 the new
 			// key is 5.
-			list.Sort((x, y) => y - x);
+			list.Sort((x, y) => y.CompareTo(x));
 			int newKeyId = list[0];
 			return new PropertyKey(newKeyId + 1);
 		}

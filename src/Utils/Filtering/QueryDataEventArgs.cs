@@ -10,4 +10,5 @@ namespace DevExpress.Utils.Filtering
 	public delegate void QueryDataEventHandler<TEventArgs, TData>(object sender, TEventArgs e)
 		where TEventArgs : QueryDataEventArgs<TData>
 		where TData : MetricAttributesData;
+	public class QueryDataEventArgs<TData> : System.EventArgs where TData : MetricAttributesData { }
 }

@@ -8,4 +8,5 @@ namespace DevExpress.Utils.Filtering
 	[ComVisible(true)]
 	public delegate void QueryFilterCriteriaEventHandler<TEventArgs>(object sender, TEventArgs e)
 		where TEventArgs : QueryFilterCriteriaEventArgs;
+	public class QueryFilterCriteriaEventArgs : System.EventArgs { }
 }

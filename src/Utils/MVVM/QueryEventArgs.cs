@@ -6,4 +6,5 @@ namespace DevExpress.Utils.MVVM {
     /// </summary>
     [ComVisible(true)]
     public delegate void QueryEventHandler<TEventArgs, TResult>(object sender, TEventArgs e) where TEventArgs : QueryEventArgs<TResult>;
+    public class QueryEventArgs<TResult> : System.EventArgs { }
 }

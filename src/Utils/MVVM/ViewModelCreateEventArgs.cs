@@ -8,4 +8,6 @@ namespace DevExpress.Utils.MVVM {
     public delegate void ViewModelCreateEventHandler(object sender, ViewModelCreateEventArgs e);
     [ComVisible(true)]
     public delegate void ViewModelSetEventHandler(object sender, ViewModelSetEventArgs e);
+    public class ViewModelCreateEventArgs : System.EventArgs { }
+    public class ViewModelSetEventArgs : System.EventArgs { }
 }

@@ -1,5 +1,7 @@
 using log4net;
 using System;
+using System.Configuration;
+using System.Data.SqlClient;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -41,6 +43,12 @@ namespace RalbeTec.Tools.SqlConnectivityTest.ViewModels
         public string MachineName { get; set; }
 
         public bool CanReturn => true;
+
+        /// <summary>
+        /// The external-IP service, from the ExternalIPServiceUrl setting.
+        /// </summary>
+        public static string ExternalIPServiceUrl { get; set; } = ConfigurationManager.AppSettings["ExternalIPServiceUrl"]
+            ?? "https://connectivity-service.example/api/HttpTrigger1?code=YOUR_FUNCTION_KEY";
 
         /// <summary>
         /// Each value is read in its own try, so one failure does not stop the others. A failed
@@ -114,8 +122,39 @@ namespace RalbeTec.Tools.SqlConnectivityTest.ViewModels
 
             // The response body is returned unchanged, with no trimming and no check that it is an
             // address.
-            var externalIP = client.DownloadString("https://connectivity-service.example/api/HttpTrigger1?code=YOUR_FUNCTION_KEY");
+            var externalIP = client.DownloadString(ExternalIPServiceUrl);
             return externalIP;
+        }
+
+        /// <summary>
+        /// Opens a connection to the SQL server and writes each step and any error into the test
+        /// output. The page is complete once the test has run, whatever its outcome.
+        /// </summary>
+        public void RunTest(string connectionString)
+        {
+            log.Info("Running the connectivity test");
+            TestOutput.Clear();
+            TestSuccessful = false;
+            try
+            {
+                TestOutput.AppendLine("Reading the connection settings...");
+                var builder = new SqlConnectionStringBuilder(connectionString);
+                TestOutput.AppendLine("Connecting to " + builder.DataSource + " as " + builder.UserID + "...");
+                using (var connection = new SqlConnection(builder.ConnectionString))
+                {
+                    connection.Open();
+                    TestOutput.AppendLine("Connected. Server version: " + connection.ServerVersion);
+                }
+                TestOutput.AppendLine("Connection closed. The test passed.");
+                TestSuccessful = true;
+            }
+            catch (Exception ex)
+            {
+                log.Error("Connectivity test failed", ex);
+                TestOutput.AppendLine("Error: " + ex.Message);
+                TestOutput.AppendLine("The test failed.");
+            }
+            IsComplete = true;
         }
     }
 }

@@ -1,0 +1,5 @@
+namespace DevExpress.Printing.Utils.DocumentStoring {
+	public interface IStorableObject {
+		StoredID StoredID { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace DevExpress.Utils.Filtering.Internal {
+	public interface IValueViewModel { }
+	public interface IRangeValueViewModel<T> : IValueViewModel where T : struct { }
+	public interface ICollectionValueViewModel<T> : IValueViewModel { }
+	public interface IEnumValueViewModel<T> : IValueViewModel where T : struct { }
+	public interface IBooleanValueViewModel : IValueViewModel { }
+}

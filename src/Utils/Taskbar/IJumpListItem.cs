@@ -1,0 +1,3 @@
+namespace DevExpress.Utils.Taskbar {
+	public interface IJumpListItem { }
+}

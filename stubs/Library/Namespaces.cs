@@ -1,0 +1,7 @@
+// Stand-in: namespaces that the library's files only import (using lines) and that no file declares.
+// Each is an empty declaration so that the using lines compile.
+namespace DevExpress.XtraEditors.Repository { }
+namespace DevExpress.XtraEditors.DataAccess { }
+namespace DevExpress.XtraEditors.DXErrorProvider { }
+namespace DevExpress.Data.Filtering.Helpers { }
+namespace DevExpress.Utils.Filtering.Internal.ViewColumns { }
