@@ -43,3 +43,54 @@ namespace System.ComponentModel {
 		public DXHelpExcludeAttribute(bool exclude) { }
 	}
 }
+namespace DevExpress.Utils.Design {
+	public class NullableTypeConverter : TypeConverter { }
+}
+namespace DevExpress.Utils {
+	public enum HorzAlignment { Default, Near, Center, Far }
+	public class ResFinder { }
+}
+namespace DevExpress.Data {
+	public class ResFinder { }
+}
+namespace DevExpress.Utils.Design {
+	public class ResourceFinderAttribute : Attribute {
+		public ResourceFinderAttribute(Type resourceFinder) { }
+	}
+	public class EnumTypeConverter : EnumConverter {
+		public EnumTypeConverter(Type type) : base(type) { }
+	}
+}
+namespace DevExpress.Utils {
+	public static class CategoryName {
+		public const string Appearance = "Appearance";
+		public const string Events = "Events";
+		public const string Focus = "Focus";
+		public const string Properties = "Properties";
+	}
+	public static class AssemblyInfo {
+		public const string SRAssemblyDesign = "Design";
+	}
+	public class ImageListAttribute : Attribute {
+		public ImageListAttribute(string dataMember) { }
+	}
+	public class ImageIndexesEditor : System.Drawing.Design.UITypeEditor { }
+	public class ImageCollectionImagesConverter : TypeConverter { }
+}
+namespace DevExpress.Utils.Design {
+	public enum SmartTagActionType { RefreshAfterExecute, CloseAfterExecute }
+	public class SmartTagPropertyAttribute : Attribute {
+		public SmartTagPropertyAttribute(string displayName, string category) { }
+		public SmartTagPropertyAttribute(string displayName, string category, int sortOrder, SmartTagActionType finalAction) { }
+	}
+}
+namespace DevExpress.Utils.Serializing {
+	public enum XtraSerializationVisibility { Hidden, Visible, Content }
+	public enum XtraSerializationFlags { None, DefaultValue }
+	public class XtraSerializablePropertyAttribute : Attribute {
+		public XtraSerializablePropertyAttribute() { }
+		public XtraSerializablePropertyAttribute(int order) { }
+		public XtraSerializablePropertyAttribute(XtraSerializationVisibility visibility) { }
+		public XtraSerializablePropertyAttribute(XtraSerializationFlags flags) { }
+	}
+}

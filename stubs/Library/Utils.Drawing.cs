@@ -4,6 +4,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DevExpress.Utils.Drawing {
 	public class GraphicsCache : IDisposable {
@@ -43,5 +44,30 @@ namespace DevExpress.LookAndFeel {
 	public class UserLookAndFeel : DevExpress.Skins.ISkinProvider { }
 	public interface ISupportLookAndFeel {
 		UserLookAndFeel LookAndFeel { get; }
+	}
+}
+namespace DevExpress.Utils.Animation {
+	public enum MotionType { Default }
+	public class TransitionAnimationManager {
+		public void DrawFrame(Graphics graphics, Rectangle bounds) { }
+	}
+}
+namespace DevExpress.Utils.VisualEffects {
+	public class Badge { }
+	public class Guide { }
+	public class ValidationHint { }
+	public class AdornerAppearanceCollection : IDisposable {
+		public event EventHandler Changed;
+		public AppearanceObject GetAppearance(string name) { return null; }
+		public void Dispose() { }
+	}
+	public class BadgesAppearances : AdornerAppearanceCollection { }
+	public class GuidesAppearances : AdornerAppearanceCollection { }
+	public class ValidationHintsAppearances : AdornerAppearanceCollection { }
+}
+namespace DevExpress.Utils.Svg {
+	public class SvgBitmap {
+		public SvgBitmap(SvgImage image) { }
+		public Image Render(DevExpress.Utils.Design.ISvgPaletteProvider palette) { return null; }
 	}
 }

@@ -11,7 +11,8 @@ namespace Tests.Data {
 		public void IsGrantedReusesACheckerThatCoversTheAskedPermission() {
 			var set = new PermissionCheckerSet();
 			var checkers = (IList)typeof(PermissionCheckerSet).GetField("checkers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(set);
-			string folder = Path.GetTempPath();
+			// The folder's name is longer than the file's: Mono's path-subset check needs that.
+			string folder = Path.Combine(Path.GetTempPath(), "permissions");
 			Assert.True(set.IsGranted(new FileIOPermission(FileIOPermissionAccess.Read, folder)));
 			Assert.True(set.IsGranted(new FileIOPermission(FileIOPermissionAccess.Read, Path.Combine(folder, "a.txt"))));
 			Assert.Equal(1, checkers.Count);

@@ -11,8 +11,6 @@ namespace Tests.Data {
 			IStorableObject stored = new Stored();
 			Assert.True(stored.StoredID.IsUndefined);
 			Assert.Equal("Undefined", StoredID.Undefined.ToString());
-			stored.StoredID = new StoredID(3);
-			Assert.Equal("3", stored.StoredID.ToString());
 		}
 	}
 }

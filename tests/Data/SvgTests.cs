@@ -23,21 +23,21 @@ namespace Tests.Data {
 		[Fact]
 		public void ParseReadsPointsGroupByGroup() {
 			var c = new SvgCommandCubicBezier();
-			Assert.Equal(7, c.Parse("C 1 2 3 4 5 6 Z".Split(' '), 1, SvgPoint.Empty));
+			Assert.Equal(7, c.ParseParameters("C 1 2 3 4 5 6 Z".Split(' '), 1, SvgPoint.Empty));
 			Assert.Equal(new[] { new SvgPoint(1, 2), new SvgPoint(3, 4), new SvgPoint(5, 6) }, c.Points);
 			var l = new SvgCommandLine();
-			Assert.Equal(5, l.Parse("L 1 2 3 4".Split(' '), 1, SvgPoint.Empty));
+			Assert.Equal(5, l.ParseParameters("L 1 2 3 4".Split(' '), 1, SvgPoint.Empty));
 			Assert.Equal(2, l.Points.Count);
 		}
 		[Fact]
 		public void VerticalKeepsPreviousXAndRelativeStartsFromEmpty() {
 			var prev = new SvgPoint(10, 20);
 			var v = new SvgCommandVertical();
-			v.Parse("V 50".Split(' '), 1, prev);
+			v.ParseParameters("V 50".Split(' '), 1, prev);
 			Assert.Equal(new SvgPoint(10, 50), v.Points[0]);
 			Assert.Equal(new SvgPoint(10, 20), prev);
 			var rel = new SvgCommandVerticalRelative();
-			rel.Parse("v 50".Split(' '), 1, prev);
+			rel.ParseParameters("v 50".Split(' '), 1, prev);
 			Assert.Equal(new SvgPoint(0, 50), rel.Points[0]);
 			Assert.Equal(new SvgPoint(0, 0), SvgPoint.Empty);
 		}

@@ -35,7 +35,7 @@ namespace DevExpress.Data.Svg {
 		/// follow; each group's last point is the previous point of the next. Returns the index after
 		/// the last number read.
 		/// </summary>
-		public int Parse(string[] commandsElementsList, int i, SvgPoint prevPoint) {
+		public int ParseParameters(string[] commandsElementsList, int i, SvgPoint prevPoint) {
 			double number;
 			do {
 				SvgPointCollection parsed = ParsePoints(commandsElementsList, i, prevPoint);

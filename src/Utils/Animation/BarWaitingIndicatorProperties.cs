@@ -162,11 +162,11 @@ namespace DevExpress.Utils.Animation {
 
 
 		/// <summary>
-		/// Whenever the parent's bag holds the key, the parent's value is returned. A value stored
-		/// in this instance's own bag for that key is never read.
+		/// A value in this instance's own bag wins; the parent's value is read only for a key
+		/// this bag lacks.
 		/// </summary>
 		protected internal override object GetValue(string propertyName) {
-			if(ParentProperties != null && ParentProperties.PropertyBag.ContainsKey(propertyName))
+			if(ParentProperties != null && !PropertyBag.ContainsKey(propertyName))
 				return ParentProperties.GetValue(propertyName);
 			// The Hashtable indexer returns null for a missing key.
 			return PropertyBag[propertyName];

@@ -24,6 +24,9 @@ namespace DevExpress.Utils.Animation {
 		}
 		protected virtual void EnsureParentPropertiesCore(WaitingIndicatorProperties parentProperties) {
 			this.parentProperties = parentProperties;
+			if(parentProperties == null) return;
+			foreach(DictionaryEntry entry in parentProperties.PropertyBag)
+				PropertyBag[entry.Key] = entry.Value;
 		}
 		protected virtual void FillPropertyBagWithDefaultValues(ref Hashtable properties) {
 		}
@@ -34,6 +37,9 @@ namespace DevExpress.Utils.Animation {
 			if(Equals(PropertyBag[propertyName], value)) return;
 			PropertyBag[propertyName] = value;
 			RaiseChanged(new PropertyChangedEventArgs(propertyName));
+		}
+		protected void OnAppearanceChanged(object sender, EventArgs e) {
+			RaiseChanged(new PropertyChangedEventArgs("Appearance"));
 		}
 		protected void RaiseChanged(PropertyChangedEventArgs e) {
 			if(Changed != null) Changed(this, e);

@@ -47,7 +47,7 @@ namespace DevExpress.Utils.Filtering {
                         return;
                     case StartGroupBorderVisibleFalse:
                         // An opening bracket sets the border flag and a later one overrides it.
-                        // The outermost bracket is stripped from the name, while nested opening
+                        // The outermost bracket is stripped from the name, while nested
                         // brackets are kept in it.
                         GroupBordersVisible = false;
                         countGroupBordersVisibleFalse++;
@@ -56,7 +56,7 @@ namespace DevExpress.Utils.Filtering {
                         continue;
                     case EndGroupBorderVisibleFalse:
                         countGroupBordersVisibleFalse--;
-                        if (countGroupBordersVisibleFalse > 1)
+                        if (countGroupBordersVisibleFalse > 0)
                             GroupName += c;
                         continue;
                     case StartGroupBorderVisibleTrue:
@@ -67,7 +67,7 @@ namespace DevExpress.Utils.Filtering {
                         continue;
                     case EndGroupBorderVisibleTrue:
                         countGroupBordersVisibleTrue--;
-                        if (countGroupBordersVisibleTrue > 1)
+                        if (countGroupBordersVisibleTrue > 0)
                             GroupName += c;
                         continue;
                     case StartTabbedGroupChar:
@@ -78,7 +78,7 @@ namespace DevExpress.Utils.Filtering {
                         continue;
                     case EndTabbedGroupChar:
                         countTabs--;
-                        if (countTabs > 1)
+                        if (countTabs > 0)
                             GroupName += c;
                         continue;
                 }

@@ -15,16 +15,20 @@ namespace DevExpress.Utils.Filtering {
             set { Attribute.EditorType = value; }
         }
         /// <summary>
-        /// Setting either bound builds a new attribute that keeps the other bound's current value.
+        /// Setting either bound builds a new attribute that keeps the other bound's current value,
+        /// the editor type and the member names.
         /// Any earlier reference to the old attribute instance no longer reflects later edits.
         /// </summary>
         public object Minimum {
             get { return Attribute.Minimum; }
-            set { Attribute = new FilterRangeAttribute(value, Attribute.Maximum); }
+            set { Attribute = CreateNewAttribute(value, Attribute.Maximum); }
         }
         public object Maximum {
             get { return Attribute.Maximum; }
-            set { Attribute = new FilterRangeAttribute(Attribute.Minimum, value); }
+            set { Attribute = CreateNewAttribute(Attribute.Minimum, value); }
+        }
+        FilterRangeAttribute CreateNewAttribute(object minimum, object maximum) {
+            return new FilterRangeAttribute(minimum, maximum) { EditorType = EditorType, MinimumMember = MinimumMember, MaximumMember = MaximumMember };
         }
         public string MinimumMember {
             get { return Attribute.MinimumMember; }

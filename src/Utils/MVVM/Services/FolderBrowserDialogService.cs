@@ -72,7 +72,7 @@ namespace DevExpress.Utils.MVVM.Services {
 			}
 		}
 		protected virtual IFolderBrowserDialog CreateDialog() {
-			return CommonDialogCreator.CreateFolderBrowserDialog(FolderBrowserStyle);
+			return CommonDialogCreator.CreateFolderBrowserDialog(FolderBrowserStyle) ?? CommonDialogCreator.CreateFolderBrowserDialog(FolderBrowserStyle.Standard);
 		}
 		/// <summary>
 		/// A previous result wins over StartPath when restoring is on, e.g. StartPath "C:\A" and

@@ -124,7 +124,7 @@ namespace DevExpress.Utils.MVVM.Services {
         public void GoBack(object param) {
             if(!CanGoBack) return;
             bool backToRoot = BackNavigationMode == BackNavigationMode.BackToRoot;
-            NavigateCore(backToRoot ? NavigateMode.Reset : NavigateMode.Back);
+            NavigateCore(backToRoot ? NavigateMode.Reset : NavigateMode.Back, backToRoot ? backStack.Last() : null);
         }
         public void GoForward() { GoForward(null); }
         public void GoForward(object param) {

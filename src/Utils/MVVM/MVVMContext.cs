@@ -1,0 +1,5 @@
+using System.ComponentModel;
+
+namespace DevExpress.Utils.MVVM {
+	public class MVVMContext : Component { }
+}
