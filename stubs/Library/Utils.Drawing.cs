@@ -1,6 +1,8 @@
 // Stand-in: the painting, skin and look-and-feel engine of the library (graphics cache, object
-// painters and their info args, skins and skin elements, the user look-and-feel and its styles).
-// Bodies are empty or return the default; nothing here paints.
+// painters and their info args, skins and skin elements, the user look-and-feel and its styles),
+// the animation engine (motion type, transition frame drawing), the SVG bitmap renderer, and the
+// adorner elements and their appearance collections. Bodies are empty or return the default;
+// nothing here paints or animates.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

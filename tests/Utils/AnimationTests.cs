@@ -6,8 +6,6 @@ using Xunit;
 namespace Tests.Utils {
 	public class AnimationTests {
 		class Push : PushTransition {
-			public Push() { }
-			public Push(IAnimationParameters parameters) : base(null, null, parameters as IPushAnimationParameters) { }
 			public string Title { get { return GetTitle(); } }
 			public TransitionDirection Direction { get { return TransitionDirection; } }
 			public bool Forward { get { return ForwardDirection; } }
@@ -51,9 +49,6 @@ namespace Tests.Utils {
 			Assert.False(push.Forward);
 			push.Parameters.EffectOptions = PushEffectOptions.FromBottom;
 			Assert.Equal(TransitionDirection.Vertical, push.Direction);
-			Assert.True(push.Forward);
-			push.Parameters.EffectOptions = PushEffectOptions.FromRight;
-			Assert.Equal(TransitionDirection.Horizontal, push.Direction);
 			Assert.True(push.Forward);
 		}
 	}

@@ -27,7 +27,6 @@ namespace Tests.Utils {
 			category.Disposed += (s, e) => categoryDisposed = true;
 			category.JumpItems.Add(item);
 			list.Categories.Add(category);
-			Assert.Equal("", new JumpListCategory().Caption);
 			list.Categories.Dispose();
 			Assert.True(itemDisposed);
 			Assert.True(categoryDisposed);

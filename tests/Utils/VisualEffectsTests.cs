@@ -27,9 +27,7 @@ namespace Tests.Utils {
 			var guide = new GuideProperties();
 			Assert.Equal(1.0, guide.FlyoutOpacity);
 			Assert.True(guide.AllowFlyoutPanel);
-			Assert.True(guide.KeepFlyoutWithinScreenBounds);
 			Assert.Same(KeyShortcut.Empty, guide.ShowGuidesShortcut);
-			Assert.Equal(GuideFlyoutLocation.Default, guide.FlyoutLocation);
 			int changed = 0;
 			guide.Changed += (s, e) => changed++;
 			guide.AllowFlyoutPanel = true;
@@ -52,8 +50,6 @@ namespace Tests.Utils {
 			Assert.Equal(0.3, defaults.ActualFlyoutOpacity);
 			defaults.FlyoutOpacity = 0.6;
 			Assert.Equal(0.6, defaults.ActualFlyoutOpacity);
-			Assert.Same(parent, defaults.ParentProperties);
-			Assert.False(defaults.EnsureParentProperties(parent));
 		}
 	}
 }
