@@ -31,7 +31,8 @@ namespace Tests.Data {
 		public void AssemblyMustEqualKeyOrGoOnWithAComma() {
 			Assert.Equal("NonTrusted", Verdict("mscorlibx", "System.Int32"));
 			Assert.Equal("NonTrusted", Verdict(null, "System.Int32"));
-			Assert.Equal("Trusted", Verdict("DevExpress.Data.v18.1, Culture=neutral", "DevExpress.Utils.Foo"));
+			string root = typeof(SafeSerializationBinder).Namespace.Split('.')[0];
+			Assert.Equal("Trusted", Verdict(root + ".Data.v18.1, Culture=neutral", root + ".Utils.Foo"));
 			Assert.Equal("Trusted", Verdict("Other", "System.Web.UI.WebControls.Unit"));
 		}
 	}
