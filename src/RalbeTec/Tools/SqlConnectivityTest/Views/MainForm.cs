@@ -37,10 +37,8 @@ namespace RalbeTec.Tools.SqlConnectivityTest.Views
 
         private void ShowPage()
         {
-            Cursor = Cursors.WaitCursor;
             _page.Controls.Clear();
             _page.Controls.Add(CreateView(_wizard.Current));
-            Cursor = Cursors.Default;
             UpdateButtons();
         }
 
