@@ -58,6 +58,9 @@ namespace DevExpress.Utils {
 			if(Image != null) return Image;
 			return HasImageUriImage ? GetImageFromUri(palette) : null;
 		}
+		public Image GetImage(ISvgPaletteProvider palette) {
+			return GetImage(Size.Empty, true, palette);
+		}
 		public virtual Size GetImageSize() {
 			if(HasSvgBitmap) return GetSvgImageSize(SvgImage, SvgImageSize);
 			if(Image != null) return Image.Size;

@@ -15,7 +15,7 @@ namespace DevExpress.XtraBars {
     public class BarAndDockingControllerLookAndFeel : UserLookAndFeel, IFormLookAndFeel, IOfficeColorSchemeProvider {
 		RibbonControlColorScheme colorScheme = RibbonControlColorScheme.Default;
 		float touchScaleFactor = 2.0f;
-        DevExpress.Utils.DefaultBoolean touchUIMode = Utils.DefaultBoolean.Default;
+        DevExpress.Utils.DefaultBoolean touchUIMode = DevExpress.Utils.DefaultBoolean.Default;
 		static readonly string GreenSchemeName = "GreenScheme";
 		static readonly string TealSchemeName = "TealScheme";
         static readonly string OrangeSchemeName = "OrangeScheme";
@@ -136,9 +136,9 @@ namespace DevExpress.XtraBars {
         /// with Default the base decides. FormTouchScaleFactor has effect only in the True case.
         /// </summary>
         public override float GetTouchScaleFactor() {
-            if (FormTouchUIMode == Utils.DefaultBoolean.True)
+            if (FormTouchUIMode == DevExpress.Utils.DefaultBoolean.True)
                 return FormTouchScaleFactor;
-            if (FormTouchUIMode == Utils.DefaultBoolean.False)
+            if (FormTouchUIMode == DevExpress.Utils.DefaultBoolean.False)
                 return 1;
             return base.GetTouchScaleFactor();
         }

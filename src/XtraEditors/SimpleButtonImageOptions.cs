@@ -3,6 +3,7 @@ using DevExpress.Utils;
 using DevExpress.Utils.Design;
 using System.Runtime.InteropServices;
 using DevExpress.Skins;
+using DevExpress.XtraEditors.ButtonPanel;
 
 namespace DevExpress.XtraEditors {
     [ComVisible(true)]

@@ -6,6 +6,7 @@ using DevExpress.Accessibility;
 using DevExpress.XtraLayout.Accessibility;
 using DevExpress.XtraLayout.HitInfo;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.ViewInfo;
 using DevExpress.XtraLayout.Customization;
 using System.ComponentModel;

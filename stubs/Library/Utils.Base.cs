@@ -13,6 +13,7 @@ namespace DevExpress.Utils {
 namespace DevExpress.Utils.Design {
 	public class DXDisplayNameAttribute : DisplayNameAttribute {
 		public DXDisplayNameAttribute(Type resourceFinder, string resourceFile, string resourceName) { }
+		public DXDisplayNameAttribute(Type resourceFinder, string resourceName) { }
 	}
 }
 namespace DevExpress.XtraEditors {
@@ -56,6 +57,7 @@ namespace DevExpress.Data {
 namespace DevExpress.Utils.Design {
 	public class ResourceFinderAttribute : Attribute {
 		public ResourceFinderAttribute(Type resourceFinder) { }
+		public ResourceFinderAttribute(Type resourceFinder, string resourceFile) { }
 	}
 	public class EnumTypeConverter : EnumConverter {
 		public EnumTypeConverter(Type type) : base(type) { }
@@ -64,6 +66,7 @@ namespace DevExpress.Utils.Design {
 namespace DevExpress.Utils {
 	public static class CategoryName {
 		public const string Appearance = "Appearance";
+		public const string Behavior = "Behavior";
 		public const string Events = "Events";
 		public const string Focus = "Focus";
 		public const string Properties = "Properties";
@@ -74,10 +77,10 @@ namespace DevExpress.Utils {
 	public class ImageListAttribute : Attribute {
 		public ImageListAttribute(string dataMember) { }
 	}
-	public class ImageIndexesEditor : System.Drawing.Design.UITypeEditor { }
 	public class ImageCollectionImagesConverter : TypeConverter { }
 }
 namespace DevExpress.Utils.Design {
+	public class ImageIndexesEditor : System.Drawing.Design.UITypeEditor { }
 	public enum SmartTagActionType { RefreshAfterExecute, CloseAfterExecute }
 	public class SmartTagPropertyAttribute : Attribute {
 		public SmartTagPropertyAttribute(string displayName, string category) { }

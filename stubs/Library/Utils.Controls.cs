@@ -1,11 +1,12 @@
 // Stand-in: the control-side types that src/Utils only declares against: event argument
 // classes of tool tips, layouts, images, workspaces, context buttons, search and panels; the
 // option objects of flyout panels; command and keyboard-handler bases; animation infos;
-// coded UI structures; zip internals; and the editor controls (SimpleButton, MRUEdit).
+// coded UI structures; zip internals.
 using System;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils {
+	public class SuperToolTip { }
 	public class LayoutAllowEventArgs : EventArgs { }
 	public class LayoutUpgradeEventArgs : EventArgs { }
 	public class PropertyCancelEventArgs : EventArgs { }
@@ -37,14 +38,41 @@ namespace DevExpress.Utils {
 	public class FlyoutPanelPopupControllerContext { }
 	public class SearchControlProviderBase { }
 	public class SearchInfoBase { }
-	public class SearchControlQueryParamsEventArgs : EventArgs { }
+	public class SearchControlQueryParamsEventArgs : EventArgs {
+		public string SearchText { get; set; }
+		public DevExpress.Data.Filtering.FilterCondition FilterCondition { get; set; }
+	}
 	public enum ContextAnimationType { }
-	public class ContextItem { }
+	public class ContextItem {
+		readonly ImageOptions imageOptions = new ImageOptions();
+		public string Name { get; set; }
+		public ImageOptions ImageOptions { get { return imageOptions; } }
+		public ContextItemAlignment Alignment { get; set; }
+		public ContextItemVisibility Visibility { get; set; }
+		public ContextItemCollection CollectionOwner { get { return null; } }
+		public void BeginUpdate() { }
+		public void EndUpdate() { }
+		protected virtual ContextItem Create() { return null; }
+	}
+	public enum ContextItemAlignment { FarTop }
+	public enum ContextItemVisibility { Visible, Hidden }
+	public class OverflowContextButton : ContextButton { }
 	public class ContextButton : ContextItem { }
-	public class ContextItemCollection { }
+	public class ContextItemCollection {
+		public bool IsRightToLeft { get { return false; } }
+	}
 	public class ContextItemCollectionOptions { }
-	public class ContextItemClickEventArgs : EventArgs { }
-	public class ContextButtonToolTipEventArgs : EventArgs { }
+	public class ContextItemClickEventArgs : EventArgs {
+		public ContextItemViewInfo ItemInfo { get { return null; } }
+	}
+	public class ContextItemViewInfo {
+		public System.Drawing.Rectangle Bounds { get { return System.Drawing.Rectangle.Empty; } }
+	}
+	public class ContextButtonToolTipEventArgs : EventArgs {
+		public ContextItem Item { get { return null; } }
+		public object Value { get { return null; } }
+		public string Text { get; set; }
+	}
 	enum WindowCompositionAttribute { }
 }
 namespace DevExpress.Utils.Animation {
@@ -53,7 +81,9 @@ namespace DevExpress.Utils.Animation {
 	public class BaseAdornerElementInfoArgs { }
 }
 namespace DevExpress.Utils.Drawing.Animation {
-	public class BaseAnimationInfo { }
+	public class BaseAnimationInfo {
+		public void ForceLastFrameStep() { }
+	}
 	public class BoundsAnimationInfo : BaseAnimationInfo { }
 }
 namespace DevExpress.Utils.Drawing {
@@ -88,10 +118,4 @@ namespace DevExpress.Utils.Win {
 		public bool ShouldUseSkinPadding { get { return false; } }
 		public void SendMessage(int msg, int wParam, int lParam) { }
 	}
-}
-namespace DevExpress.XtraEditors {
-	public class GroupBackgroundCustomDrawEventArgs : EventArgs { }
-	public class GroupCaptionCustomDrawEventArgs : EventArgs { }
-	public class SimpleButton : Button { }
-	public class MRUEdit : TextBox { }
 }

@@ -41,6 +41,7 @@ namespace DevExpress.Utils.Taskbar.Core {
 }
 namespace DevExpress.Utils.Drawing.Helpers {
 	public static class NativeMethods {
+		public static bool IsZoomed(IntPtr hWnd) { return false; }
 		public struct RECT {
 			public RECT(System.Drawing.Rectangle r) { }
 		}

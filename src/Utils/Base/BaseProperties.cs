@@ -24,6 +24,15 @@ namespace DevExpress.Utils.Base {
 			propertyBag[name] = value;
 			if(Changed != null) Changed(this, EventArgs.Empty);
 		}
+		protected bool HasValue(string name) {
+			return propertyBag.ContainsKey(name);
+		}
+		protected bool IsDefault(string name) {
+			return !HasValue(name);
+		}
+		protected void Reset(string name) {
+			if(propertyBag.Remove(name) && Changed != null) Changed(this, EventArgs.Empty);
+		}
 		internal bool TryGetAssignedValue(string name, out object value) {
 			value = null;
 			return propertyBag != null && propertyBag.TryGetValue(name, out value);

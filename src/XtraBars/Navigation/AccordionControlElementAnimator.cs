@@ -82,7 +82,7 @@ namespace DevExpress.XtraBars.Navigation {
         protected internal virtual void RunAnimation(AccordionElementBaseViewInfo animatedElem, AccordionElementBaseViewInfo collapsingElem, bool shouldRunAnimation) {
             // No animation type, design mode, forced expanding, or a caller opt-out all apply the
             // end state at once.
-            if(ViewInfo.AccordionControl.GetAnimationType() == AnimationType.NoAnimation ||
+            if(ViewInfo.AccordionControl.GetAnimationType() == DevExpress.XtraEditors.AnimationType.NoAnimation ||
                ViewInfo.AccordionControl.IsDesignMode || ViewInfo.ForceExpanding || !shouldRunAnimation) {
                 ImmediatelyFinishAnimation(animatedElem, collapsingElem);
                 return;
@@ -90,7 +90,7 @@ namespace DevExpress.XtraBars.Navigation {
             CheckAnimationAddedTop(animatedElem, collapsingElem);
             // Set before the animation is added; null when nothing collapses.
             ViewInfo.CollapsingElement = collapsingElem;
-            if(ViewInfo.AccordionControl.GetAnimationType() == AnimationType.Simple)
+            if(ViewInfo.AccordionControl.GetAnimationType() == DevExpress.XtraEditors.AnimationType.Simple)
                 XtraAnimator.Current.AddAnimation(new AccordionControlAnimationInfo(this, animatedElem, collapsingElem, animatedElem.Expanded, 300));
             else XtraAnimator.Current.AddAnimation(new AccordionControlSplineAnimationInfo(this, animatedElem, collapsingElem, animatedElem.Expanded, 300));
         }

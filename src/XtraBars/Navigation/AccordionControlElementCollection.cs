@@ -167,6 +167,8 @@ namespace DevExpress.XtraBars.Navigation
             if (elem != null) elem.OwnerElements = null;
             item.OwnerElements = this;
             base.SetItem(index, item);
+            RemoveElementControls(elem);
+            AddElementControls(item);
             CheckExpandedState(item);
             if (Container != null)
                 Container.OnElementCollectionChanged();

@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.Utils.Extensions;
 using System.ComponentModel;
 

@@ -62,6 +62,14 @@ namespace DevExpress.XtraBars.Ribbon {
             if( ribbonMiniToolbar != null )
                 ribbonMiniToolbar.Collection = null;
         }
+        protected override void OnSetComplete(int index, object oldValue, object newValue) {
+            OnRemoveComplete(index, oldValue);
+            OnInsertComplete(index, newValue);
+        }
+        protected override void OnClear() {
+            foreach(RibbonMiniToolbar ribbonMiniToolbar in InnerList)
+                ribbonMiniToolbar.Collection = null;
+        }
 
     }
 }

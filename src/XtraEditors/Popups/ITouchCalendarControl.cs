@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors.Popups {
         // Returns:
         //     A DevExpress.XtraEditors.ViewInfo.TouchCalendarViewInfo object describing
         //     the current state of this control and its elements.
-        TouchCalendarViewInfo CalendarViewInfo { get; }
+        ViewInfo.TouchCalendarViewInfo CalendarViewInfo { get; }
         //
         // Summary:
         //     Gets the window that is displayed by the touch calendar control if it is

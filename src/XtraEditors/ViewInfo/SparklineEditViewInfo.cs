@@ -237,7 +237,7 @@ namespace DevExpress.XtraEditors.ViewInfo {
 			InitializeValues();
 			// Bars grow one after another; lines morph all points together.
 			ValueAnimation = this.ViewInfo.Item.View.Type == Sparkline.SparklineViewType.Bar ?
-				SparklineValueAnimationType.Sequenced : SparklineValueAnimationType.Linear;
+				SparklineValueAnimationType.Sequenced : SparklineValueAnimationType.Simple;
 		}
 		public SparklineValueAnimationType ValueAnimation {
 			get { return valueAnimation; }
@@ -283,7 +283,7 @@ namespace DevExpress.XtraEditors.ViewInfo {
 			var pointsEnum = Points.GetEnumerator() as IEnumerator<SparklineMappedPointInfo>;
 			SplineAnimationHelper sha = new SplineAnimationHelper();
 			sha.Init(0, 1, 1);
-			if (ValueAnimation == SparklineValueAnimationType.Linear) {
+			if (ValueAnimation == SparklineValueAnimationType.Simple) {
 				float factor = Math.Min(Value, 1);
 				for (int i = 0; i < Points.Count; i++) {
 					pointsEnum.MoveNext();

@@ -6,7 +6,7 @@ namespace DevExpress.XtraReports.UI {
     /// Defines constants that are used as parameters when the parameterized border drawing functions are called.
     /// </summary>
     [Serializable()]
-    [DXHelpExclude(true)]
+    [System.ComponentModel.DXHelpExclude(true)]
     [Flags]
     [Obsolete("This enumeration has become obsolete. Use members of the BorderSide class from the DevExpress.XtraPrinting namespace instead.")]
     [ComVisible(true)]

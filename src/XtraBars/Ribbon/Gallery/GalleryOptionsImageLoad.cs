@@ -47,7 +47,7 @@ namespace DevExpress.XtraBars.Ribbon.Gallery
 		}
 		ImageContentAnimationType animationType;
 		[DevExpressXtraBarsLocalizedDescription("GalleryOptionsImageLoadAnimationType")]
-		[DefaultValue(Utils.ImageContentAnimationType.None)]
+		[DefaultValue(DevExpress.Utils.ImageContentAnimationType.None)]
 		public ImageContentAnimationType AnimationType {
 			get { return animationType; }
 			set {

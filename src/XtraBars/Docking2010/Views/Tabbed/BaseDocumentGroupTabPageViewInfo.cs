@@ -22,18 +22,18 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed {
 		public bool IsActive {
 			get { return ((IDocumentGroupInfo)TabControl).IsActive; }
 		}
-		protected override Utils.ImageOptions GetImageOptions() {
+		protected override DevExpress.Utils.ImageOptions GetImageOptions() {
 			return GetImageOptions(Page);
 		}
 		public override bool HasImage {
 			get {
-				Utils.ImageOptions options = GetImageOptions();
+				DevExpress.Utils.ImageOptions options = GetImageOptions();
 				return options != null && options.HasImage;
 			}
 		}
 		public override Size ImageSize {
 			get {
-				Utils.ImageOptions options = GetImageOptions();
+				DevExpress.Utils.ImageOptions options = GetImageOptions();
 				if(options == null) return Size.Empty;
 				return options.GetImageSize();
 			}

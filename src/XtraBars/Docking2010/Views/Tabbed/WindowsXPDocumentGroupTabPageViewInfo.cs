@@ -24,18 +24,18 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed {
 		/// <summary>
 		/// Uses the shared lookup, so a page without a document reports no image and an empty size.
 		/// </summary>
-		protected override Utils.ImageOptions GetImageOptions(){
+		protected override DevExpress.Utils.ImageOptions GetImageOptions(){
 			return BaseDocumentGroupTabPageViewInfo.GetImageOptions(Page);
 		}
 		public override bool HasImage {
 			get {
-				Utils.ImageOptions options = GetImageOptions();
+				DevExpress.Utils.ImageOptions options = GetImageOptions();
 				return options != null && options.HasImage;
 			}
 		}
 		public override Size ImageSize {
 			get {
-				Utils.ImageOptions options = GetImageOptions();
+				DevExpress.Utils.ImageOptions options = GetImageOptions();
 				if(options == null) return Size.Empty;
 				return options.GetImageSize();
 			}

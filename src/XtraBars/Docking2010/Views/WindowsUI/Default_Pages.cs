@@ -1,4 +1,5 @@
 using DevExpress.Utils;
+using DevExpress.Utils.Base;
 using DevExpress.Utils.Serializing;
 using DevExpress.XtraBars.Docking2010.Base;
 using System.ComponentModel;

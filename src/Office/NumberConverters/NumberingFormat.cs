@@ -1,0 +1,3 @@
+namespace DevExpress.Office.NumberConverters {
+	public enum NumberingFormat { Decimal, Bullet }
+}

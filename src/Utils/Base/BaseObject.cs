@@ -1,0 +1,3 @@
+namespace DevExpress.Utils.Base {
+	public class BaseObject { }
+}

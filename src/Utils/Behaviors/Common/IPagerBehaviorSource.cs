@@ -1,0 +1,5 @@
+namespace DevExpress.Utils.Behaviors.Common {
+	public interface IPagerBehaviorSource : IBehaviorSource {
+		ISupportPageNavigation PagerClient { get; }
+	}
+}

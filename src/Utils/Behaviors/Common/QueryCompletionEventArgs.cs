@@ -1,0 +1,6 @@
+using System;
+
+namespace DevExpress.Utils.Behaviors.Common {
+	public class QueryCompletionEventArgs : EventArgs {
+	}
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace DevExpress.Utils.Behaviors {
+	public interface IBehaviorSource : IDisposable {
+	}
+}

@@ -1,0 +1,5 @@
+namespace DevExpress.Utils.Design {
+	public interface IDXObjectWrapper {
+		object SourceObject { get; }
+	}
+}

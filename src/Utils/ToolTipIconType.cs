@@ -1,0 +1,3 @@
+namespace DevExpress.Utils {
+	public enum ToolTipIconType { None, Information, Warning, Error, Question }
+}

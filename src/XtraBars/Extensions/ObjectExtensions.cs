@@ -1,0 +1,15 @@
+using System;
+
+namespace DevExpress.XtraBars.Extensions {
+	public static class ObjectExtensions {
+		public static TResult With<TInput, TResult>(this TInput input, Func<TInput, TResult> evaluator) where TInput : class where TResult : class {
+			return input == null ? null : evaluator(input);
+		}
+		public static TResult Get<TInput, TResult>(this TInput input, Func<TInput, TResult> evaluator, TResult fallback) where TInput : class {
+			return input == null ? fallback : evaluator(input);
+		}
+		public static void Do<TInput>(this TInput input, Action<TInput> action) where TInput : class {
+			if(input != null) action(input);
+		}
+	}
+}

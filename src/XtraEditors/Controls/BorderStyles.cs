@@ -1,0 +1,4 @@
+namespace DevExpress.XtraEditors.Controls {
+	public enum BorderStyles { Default, NoBorder }
+	public enum PopupBorderStyles { Default, NoBorder }
+}

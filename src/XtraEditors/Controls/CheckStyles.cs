@@ -1,0 +1,3 @@
+namespace DevExpress.XtraEditors.Controls {
+	public enum CheckStyles { Standard }
+}

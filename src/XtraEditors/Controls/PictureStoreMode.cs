@@ -1,0 +1,7 @@
+namespace DevExpress.XtraEditors.Controls {
+	public enum PictureStoreMode {
+		Default,
+		Image,
+		ByteArray
+	}
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace DevExpress.XtraEditors.Controls {
+	public class PopupAllowClickEventArgs : EventArgs {
+	}
+}

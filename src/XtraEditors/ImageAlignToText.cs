@@ -1,0 +1,5 @@
+namespace DevExpress.XtraEditors {
+	public enum ImageAlignToText {
+		None
+	}
+}

@@ -1,0 +1,3 @@
+namespace DevExpress.XtraEditors {
+	public enum InplaceType { Standalone, Grid }
+}

@@ -1,0 +1,4 @@
+namespace DevExpress.XtraEditors.Mask {
+	public class DateTimeMaskProperties : MaskProperties {
+	}
+}

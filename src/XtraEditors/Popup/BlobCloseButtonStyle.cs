@@ -1,0 +1,7 @@
+namespace DevExpress.XtraEditors.Popup {
+	public enum BlobCloseButtonStyle {
+		None,
+		Caption,
+		Glyph
+	}
+}

@@ -1,0 +1,8 @@
+namespace DevExpress.XtraEditors.Popup {
+	public interface IPopupHelper {
+		void Close();
+	}
+	public interface IPopupHelperController {
+		IPopupHelper PopupHelper { get; }
+	}
+}

@@ -1,0 +1,3 @@
+namespace DevExpress.XtraEditors {
+	public delegate void PopupButtonsEventHandler(object sender, PopupButtonsEventArgs e);
+}

@@ -1,0 +1,3 @@
+namespace DevExpress.XtraEditors.Repository {
+	public enum SeniorFormat { None, Days, Hours, Minutes, Seconds, Milliseconds }
+}

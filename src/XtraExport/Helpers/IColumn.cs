@@ -1,0 +1,7 @@
+using System;
+
+namespace DevExpress.XtraExport.Helpers {
+	public interface IColumn {
+		Type ColumnType { get; }
+	}
+}

@@ -1,0 +1,5 @@
+using System;
+namespace DevExpress.XtraExport {
+	public class ProviderProgressEventArgs : EventArgs {
+	}
+}

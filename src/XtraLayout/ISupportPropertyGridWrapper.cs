@@ -1,0 +1,3 @@
+namespace DevExpress.XtraLayout {
+	public interface ISupportPropertyGridWrapper { }
+}

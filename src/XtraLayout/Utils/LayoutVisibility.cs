@@ -1,0 +1,3 @@
+namespace DevExpress.XtraLayout.Utils {
+	public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+}

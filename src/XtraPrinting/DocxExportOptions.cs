@@ -1,0 +1,6 @@
+namespace DevExpress.XtraPrinting {
+	public enum DocxExportMode {
+	}
+	public class DocxExportOptions : ExportOptionsBase {
+	}
+}

@@ -1,0 +1,4 @@
+namespace DevExpress.XtraPrinting {
+	public abstract class ExportOptionsBase {
+	}
+}

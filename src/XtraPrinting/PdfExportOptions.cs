@@ -1,0 +1,5 @@
+namespace DevExpress.XtraPrinting {
+	public class PdfExportOptions : ExportOptionsBase {
+		public string PageRange { get; set; }
+	}
+}

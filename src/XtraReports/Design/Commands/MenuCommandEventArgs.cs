@@ -1,0 +1,5 @@
+using System;
+namespace DevExpress.XtraReports.Design.Commands {
+	public class MenuCommandEventArgs : EventArgs {
+	}
+}

@@ -1,0 +1,4 @@
+namespace DevExpress.XtraReports {
+	public interface IParameter {
+	}
+}

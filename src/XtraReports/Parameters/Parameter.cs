@@ -1,0 +1,4 @@
+namespace DevExpress.XtraReports.Parameters {
+	public class Parameter : IParameter {
+	}
+}
