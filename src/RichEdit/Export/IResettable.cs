@@ -1,0 +1,5 @@
+namespace DevExpress.RichEdit.Export {
+	public interface IResettable {
+		void Reset();
+	}
+}

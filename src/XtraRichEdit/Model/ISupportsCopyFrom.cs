@@ -1,0 +1,5 @@
+namespace DevExpress.XtraRichEdit.Model {
+	public interface ISupportsCopyFrom<T> {
+		void CopyFrom(T source);
+	}
+}

@@ -1,2 +1,0 @@
-// Stand-in: namespaces that the navigation files only import (using lines).
-namespace DevExpress.XtraEditors.Persistent { }
