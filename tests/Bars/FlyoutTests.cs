@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.Utils.MVVM;
@@ -14,14 +13,6 @@ namespace Tests.Bars {
 		}
 		class ViewModel {
 			public void Save() { }
-		}
-		class Command : System.Windows.Input.ICommand {
-			public bool Enabled = true;
-			public int Executed;
-			public event EventHandler CanExecuteChanged;
-			public bool CanExecute(object parameter) { return Enabled; }
-			public void Execute(object parameter) { Executed++; }
-			public void Raise() { CanExecuteChanged(this, EventArgs.Empty); }
 		}
 
 		[Fact]
@@ -66,7 +57,7 @@ namespace Tests.Bars {
 		[Fact]
 		public void BoundReplyButtonFollowsTheCommandAndItsCaption() {
 			var button = FlyoutCommand.FromDialogResult(DialogResult.Retry);
-			var command = new Command { Enabled = false };
+			var command = new FakeCommand { Enabled = false };
 			((ISupportCommandBinding)button).BindCommand(command);
 			Assert.False(button.CanExecute(null));
 			command.Enabled = true;

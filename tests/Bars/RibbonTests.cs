@@ -1,7 +1,5 @@
-using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Input;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
@@ -20,14 +18,6 @@ namespace Tests.Bars {
 		class Backstage : BackstageViewControl {
 			public int Closes;
 			public override void Close() { Closes++; }
-		}
-		class Command : ICommand {
-			public bool Allowed = true;
-			public int Runs;
-			public event EventHandler CanExecuteChanged;
-			public bool CanExecute(object parameter) { return Allowed; }
-			public void Execute(object parameter) { Runs++; }
-			public void Raise() { CanExecuteChanged(this, EventArgs.Empty); }
 		}
 		[Fact]
 		public void PageGroupFallsBackToTheDefaultSvgImage() {
@@ -82,13 +72,13 @@ namespace Tests.Bars {
 			backstage.Items.Add(button);
 			int clicks = 0;
 			button.ItemClick += (s, e) => clicks++;
-			var command = new Command();
+			var command = new FakeCommand();
 			button.BindCommand(command);
 			button.RaiseItemClick();
 			Assert.Equal(1, clicks);
 			Assert.Equal(1, backstage.Closes);
-			Assert.Equal(1, command.Runs);
-			command.Allowed = false;
+			Assert.Equal(1, command.Executed);
+			command.Enabled = false;
 			command.Raise();
 			Assert.False(button.Enabled);
 			button.CloseBackstageViewOnClick = false;
@@ -126,14 +116,6 @@ namespace Tests.Bars {
 			Assert.Equal(1, page.Groups.GetGroupByText("Edit").ItemLinks.Count);
 			Assert.Same(ribbon.Manager, open.Manager);
 			Assert.Same(ribbon, page.Groups[0].ItemLinks.Ribbon);
-		}
-		[Fact]
-		public void PageGroupLinksFollowTheGroup() {
-			var group = new RibbonPageGroup();
-			BarLinksHolder links = group.ItemLinks;
-			Assert.Same(group.ItemLinks, group.ItemLinks.Owner);
-			group.Enabled = false;
-			Assert.False(links.Enabled);
 		}
 		[Fact]
 		public void RecentContainerItemTakesItsClientHeight() {

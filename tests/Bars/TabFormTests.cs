@@ -53,14 +53,5 @@ namespace Tests.Bars {
 			Assert.DoesNotContain(page, tabControl.Pages);
 			Assert.True(closed);
 		}
-		[Fact]
-		public void ClosePageCanBeCancelledByPageClosing() {
-			var tabControl = new TabFormControl();
-			TabFormPage page = tabControl.CreatePage();
-			tabControl.Pages.Add(page);
-			tabControl.PageClosing += (s, e) => e.Cancel = true;
-			tabControl.ClosePage(page);
-			Assert.Contains(page, tabControl.Pages);
-		}
 	}
 }

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.ComponentModel.Design;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -115,16 +113,23 @@ namespace Tests.Navigation {
 			Assert.False(list.IsElementVisible(a));
 		}
 
-		[Fact]
-		public void AnimatorClosesTheExpandedSiblingAndOffsetsByTheHeightDifference() {
-			var accordion = new AccordionControl { AnimationType = AnimationType.Simple };
-			var a = Item("A", 200);
+		// A (200 high) is expanded, then B (120 high) expands in Single mode: the animator processes B.
+		static AccordionControlViewInfo ExpandSecondOfTwo(AnimationType animation, out AccordionControlElement a) {
+			var accordion = new AccordionControl { AnimationType = animation };
+			a = Item("A", 200);
 			var b = Item("B", 120);
 			a.Expanded = true;
 			accordion.Elements.AddRange(new[] { a, b });
 			b.Expanded = true;
 			var viewInfo = accordion.ControlInfo;
 			new AccordionControlElementAnimator(viewInfo).Process(viewInfo.ElementsInfo[1], true);
+			return viewInfo;
+		}
+
+		[Fact]
+		public void AnimatorClosesTheExpandedSiblingAndOffsetsByTheHeightDifference() {
+			AccordionControlElement a;
+			var viewInfo = ExpandSecondOfTwo(AnimationType.Simple, out a);
 			Assert.False(a.Expanded);
 			Assert.Equal(-80, viewInfo.AnimationAddedTop);
 			Assert.Same(viewInfo.ElementsInfo[0].Element, viewInfo.CollapsingElement.Element);
@@ -132,14 +137,8 @@ namespace Tests.Navigation {
 
 		[Fact]
 		public void AnimatorFinishesAtOnceWithoutAnimation() {
-			var accordion = new AccordionControl { AnimationType = AnimationType.NoAnimation };
-			var a = Item("A", 200);
-			var b = Item("B", 120);
-			a.Expanded = true;
-			accordion.Elements.AddRange(new[] { a, b });
-			b.Expanded = true;
-			var viewInfo = accordion.ControlInfo;
-			new AccordionControlElementAnimator(viewInfo).Process(viewInfo.ElementsInfo[1], true);
+			AccordionControlElement a;
+			var viewInfo = ExpandSecondOfTwo(AnimationType.NoAnimation, out a);
 			Assert.False(a.Expanded);
 			Assert.Equal(0, viewInfo.AnimationAddedTop);
 			Assert.Null(viewInfo.CollapsingElement);
@@ -156,14 +155,6 @@ namespace Tests.Navigation {
 			Assert.Null(copy.Text);
 			Assert.True(separator.Enabled);
 			Assert.False(separator.GetEnabled());
-		}
-
-		class DesignSite : ISite {
-			public IComponent Component { get; set; }
-			public IContainer Container { get { return null; } }
-			public bool DesignMode { get { return true; } }
-			public string Name { get; set; }
-			public object GetService(Type serviceType) { return null; }
 		}
 
 		[Fact]

@@ -9,13 +9,6 @@ namespace Tests.Utils {
 	public class TaskbarTests {
 		class Item : Component, IJumpListItem { }
 		class Other : IJumpListItem { }
-		class DesignSite : ISite {
-			public IComponent Component { get; set; }
-			public IContainer Container { get { return null; } }
-			public bool DesignMode { get { return true; } }
-			public string Name { get; set; }
-			public object GetService(Type serviceType) { return null; }
-		}
 
 		[Fact]
 		public void JumpListDisposesCategoriesAndTheirItems() {
