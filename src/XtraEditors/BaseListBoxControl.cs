@@ -28,7 +28,7 @@ namespace DevExpress.XtraEditors {
 		IList dataItemsLookup = new ArrayList();
 		protected BaseListBoxControl() {
 			dataAdapter = CreateDataAdapter();
-			dataAdapter.DataSourceChanged += OnDataAdapterDataSourceChanged;
+			dataAdapter.DataSourceChanged += OnItemsChanged;
 		}
 		protected abstract ListBoxItemCollection ItemsCore { get; }
 		/// <summary>
@@ -51,7 +51,10 @@ namespace DevExpress.XtraEditors {
 		/// Called by the constructor, before the derived constructors run.
 		/// </summary>
 		protected virtual ListDataAdapter CreateDataAdapter() { return new ListDataAdapter(); }
-		void OnDataAdapterDataSourceChanged(object sender, EventArgs e) {
+		/// <summary>
+		/// The items or the data source changed: TopIndex is moved back within the items.
+		/// </summary>
+		protected void OnItemsChanged(object sender, EventArgs e) {
 			Model.CheckTopIndex();
 			LayoutChanged();
 		}
@@ -193,9 +196,6 @@ namespace DevExpress.XtraEditors {
 		}
 		[DXCategory(CategoryName.Events)]
 		public event ListBoxDrawItemEventHandler DrawItem;
-		protected internal virtual void RaiseDrawItem(ListBoxDrawItemEventArgs e) {
-			if(DrawItem != null) DrawItem(this, e);
-		}
 		/// <summary>
 		/// The index delta items away from itemIndex, kept within the items.
 		/// </summary>
@@ -239,7 +239,7 @@ namespace DevExpress.XtraEditors {
 		protected BaseImageListBoxControl() {
 			items = new ImageListBoxItemCollection();
 			items.ImageListBox = this;
-			items.ListChanged += OnItemsListChanged;
+			items.ListChanged += OnItemsChanged;
 		}
 		protected override ListBoxItemCollection ItemsCore { get { return items; } }
 		[DXCategory(CategoryName.Properties), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -252,10 +252,6 @@ namespace DevExpress.XtraEditors {
 				imageList = value;
 				LayoutChanged();
 			}
-		}
-		void OnItemsListChanged(object sender, ListChangedEventArgs e) {
-			Model.CheckTopIndex();
-			LayoutChanged();
 		}
 	}
 	/// <summary>
@@ -275,7 +271,7 @@ namespace DevExpress.XtraEditors {
 		bool checkOnClick;
 		public CheckedListBoxControl() {
 			items = new CheckedListBoxItemCollection();
-			items.ListChanged += OnItemsListChanged;
+			items.ListChanged += OnItemsChanged;
 		}
 		protected override ListBoxItemCollection ItemsCore { get { return items; } }
 		protected override BaseStyleControlViewInfo CreateViewInfo() { return new CheckedListBoxViewInfo(this); }
@@ -324,10 +320,6 @@ namespace DevExpress.XtraEditors {
 				CheckedListBoxItem item = GetItem(i) as CheckedListBoxItem;
 				if(item != null) item.InvertCheckStateCore(raiseChanged);
 			}
-			LayoutChanged();
-		}
-		void OnItemsListChanged(object sender, ListChangedEventArgs e) {
-			Model.CheckTopIndex();
 			LayoutChanged();
 		}
 	}

@@ -10,11 +10,9 @@ namespace DevExpress.XtraEditors {
 	/// </summary>
 	public abstract class ChartRangeControlClientBase : Component {
 		protected const int RandomSeed = 1;
-		readonly SparklineScaleType scaleType;
 		readonly ChartRangeControlClientGridOptions gridOptions;
 		readonly ChartRangeControlClientRange range;
 		protected ChartRangeControlClientBase(SparklineScaleType scaleType, ChartRangeControlClientGridOptions gridOptions, ChartRangeControlClientRange range) {
-			this.scaleType = scaleType;
 			this.gridOptions = gridOptions;
 			this.range = range;
 		}

@@ -5,10 +5,6 @@ namespace DevExpress.XtraEditors {
 	public class DateEdit : PopupBaseEdit {
 		public DateEdit() { }
 		public override string EditorTypeName { get { return "DateEdit"; } }
-		protected override void CreateRepositoryItem() {
-			fProperties = new RepositoryItemDateEdit();
-			fProperties.SetOwnerEdit(this);
-		}
 		public new RepositoryItemDateEdit Properties { get { return base.Properties as RepositoryItemDateEdit; } }
 		protected override PopupBaseForm CreatePopupForm() { return new PopupBaseForm(this); }
 	}

@@ -22,8 +22,7 @@ namespace DevExpress.XtraEditors {
 			set { EditValue = value; }
 		}
 		protected override void OnEditValueChanged() {
-			selectionStart = Math.Min(selectionStart, Text.Length);
-			selectionLength = Math.Min(selectionLength, Text.Length - selectionStart);
+			Select(selectionStart, selectionLength);
 			base.OnEditValueChanged();
 			OnTextChanged(EventArgs.Empty);
 		}

@@ -8,10 +8,6 @@ namespace DevExpress.XtraEditors {
 	public class TimeEdit : PopupBaseEdit {
 		public TimeEdit() { }
 		public override string EditorTypeName { get { return "TimeEdit"; } }
-		protected override void CreateRepositoryItem() {
-			fProperties = new RepositoryItemTimeEdit();
-			fProperties.SetOwnerEdit(this);
-		}
 		public new RepositoryItemTimeEdit Properties { get { return base.Properties as RepositoryItemTimeEdit; } }
 		protected override PopupBaseForm CreatePopupForm() { return new TouchPopupTimeEditForm(this); }
 	}

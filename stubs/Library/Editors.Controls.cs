@@ -13,7 +13,10 @@ namespace DevExpress.XtraEditors {
 	public class SearchControl : ButtonEdit {
 		public override string EditorTypeName { get { return "SearchControl"; } }
 		public new RepositoryItemSearchControl Properties { get { return base.Properties as RepositoryItemSearchControl; } }
-		public DevExpress.Utils.ISearchControlClient Client { get; set; }
+		public DevExpress.Utils.ISearchControlClient Client {
+			get { return Properties.Client; }
+			set { Properties.Client = value; }
+		}
 	}
 	public class CheckedComboBoxEdit : BaseEdit { }
 	public class TokenEdit : BaseEdit { }

@@ -10,12 +10,12 @@ using DevExpress.XtraEditors.ViewInfo;
 namespace DevExpress.XtraEditors.Repository {
 	/// <summary>
 	/// The settings of an editor. An editor owns one (its Properties); the editor's value events are
-	/// stored here. Changes made between BeginUpdate and EndUpdate are reported once, by EndUpdate.
+	/// stored here. Changes are reported to the owner edit; those made between BeginUpdate and
+	/// EndUpdate are reported once, by EndUpdate.
 	/// </summary>
 	[ToolboxItem(false), DesignTimeVisible(false)]
 	public class RepositoryItem : Component, ISupportInitialize {
 		static readonly object editValueChanged = new object();
-		static readonly object propertiesChanged = new object();
 		BaseEdit ownerEdit;
 		int lockUpdate;
 		bool readOnly, allowMouseWheel = true;
@@ -103,19 +103,12 @@ namespace DevExpress.XtraEditors.Repository {
 			add { Events.AddHandler(editValueChanged, value); }
 			remove { Events.RemoveHandler(editValueChanged, value); }
 		}
-		[DXCategory(CategoryName.Events)]
-		public event EventHandler PropertiesChanged {
-			add { Events.AddHandler(propertiesChanged, value); }
-			remove { Events.RemoveHandler(propertiesChanged, value); }
-		}
 		protected internal virtual void RaiseEditValueChanged(EventArgs e) {
 			EventHandler handler = (EventHandler)Events[editValueChanged];
 			if(handler != null) handler(GetEventSender(), e);
 		}
 		protected internal virtual void OnPropertiesChanged() {
 			if(IsLockUpdate) return;
-			EventHandler handler = (EventHandler)Events[propertiesChanged];
-			if(handler != null) handler(this, EventArgs.Empty);
 			if(OwnerEdit != null) OwnerEdit.OnPropertiesChanged();
 		}
 		protected virtual object GetEventSender() {

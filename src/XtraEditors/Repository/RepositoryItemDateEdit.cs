@@ -21,7 +21,5 @@ namespace DevExpress.XtraEditors.Repository {
 		public DateEditMaskProperties Mask { get { return mask; } }
 		public FormatInfo DisplayFormat { get { return displayFormat; } }
 		public FormatInfo EditFormat { get { return editFormat; } }
-		public int EditValueChangedDelay { get; set; }
-		public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
 	}
 }
