@@ -1,16 +1,16 @@
 namespace DevExpress.Utils {
 	public static class AppearanceHelper {
 		/// <summary>
-		/// Layers appearances, nearest first: for each value, the first appearance whose Options
-		/// flag is set gives it to destination, which gets that flag too. Values that no appearance
-		/// uses are left as they are; null entries are skipped.
-		/// </summary>
-		/// <summary>
-		/// As above; the defaults give no values of their own.
+		/// As Combine(destination, appearances); the defaults give no values of their own.
 		/// </summary>
 		public static void Combine(AppearanceObject destination, AppearanceObject[] appearances, AppearanceDefault defaults) {
 			Combine(destination, appearances);
 		}
+		/// <summary>
+		/// Layers appearances, nearest first: for each value, the first appearance whose Options
+		/// flag is set gives it to destination, which gets that flag too. Values that no appearance
+		/// uses are left as they are; null entries are skipped.
+		/// </summary>
 		public static void Combine(AppearanceObject destination, params AppearanceObject[] appearances) {
 			bool font = false, backColor = false, textOptions = false;
 			foreach(AppearanceObject appearance in appearances) {

@@ -5,18 +5,22 @@ namespace DevExpress.Utils {
 		bool IsLoading { get; }
 	}
 	public class AppearanceObject : IDisposable {
+		public static readonly AppearanceObject EmptyAppearance = new AppearanceObject();
+		public static readonly AppearanceObject ControlAppearance = new AppearanceObject();
 		IAppearanceOwner owner;
 		bool isSubAppearance;
+		readonly TextOptions textOptions = new TextOptions();
+		readonly AppearanceOptions options = new AppearanceOptions();
+		System.Drawing.Font font;
+		System.Drawing.Color backColor;
+		System.Drawing.Color foreColor;
+		System.Drawing.FontStyle fontStyleDelta;
 		public AppearanceObject() { }
 		public AppearanceObject(IAppearanceOwner owner, bool isSubAppearance) {
 			this.owner = owner;
 			this.isSubAppearance = isSubAppearance;
 		}
 		public event EventHandler Changed;
-		readonly TextOptions textOptions = new TextOptions();
-		readonly AppearanceOptions options = new AppearanceOptions();
-		System.Drawing.Font font;
-		System.Drawing.Color backColor;
 		public TextOptions TextOptions { get { return textOptions; } }
 		public AppearanceOptions Options { get { return options; } }
 		/// <summary>
@@ -31,16 +35,13 @@ namespace DevExpress.Utils {
 			get { return backColor; }
 			set { backColor = value; OnChanged(); }
 		}
-		System.Drawing.Color foreColor;
-		System.Drawing.FontStyle fontStyleDelta;
-		public static readonly AppearanceObject EmptyAppearance = new AppearanceObject();
-		public static readonly AppearanceObject ControlAppearance = new AppearanceObject();
 		public System.Drawing.Color ForeColor {
 			get { return foreColor; }
 			set { foreColor = value; OnChanged(); }
 		}
 		/// <summary>
-		/// Styles added to the font when text is drawn.
+		/// Styles to add to the font when text is drawn; DrawString and CalcTextSize here use Font
+		/// as it is.
 		/// </summary>
 		public System.Drawing.FontStyle FontStyleDelta {
 			get { return fontStyleDelta; }

@@ -172,10 +172,7 @@ namespace DevExpress.Utils {
 		protected virtual object GetImageCollection() { return null; }
 		protected virtual void OnImageIndexChanged() { }
 		public bool HasImageCollectionImage {
-			get {
-				ImageList list = Images as ImageList;
-				return list != null && ImageIndex >= 0 && ImageIndex < list.Images.Count;
-			}
+			get { return ImageCollection.IsImageListImageExists(Images, ImageIndex); }
 		}
 		public override bool HasImage { get { return base.HasImage || HasImageCollectionImage; } }
 		public override Image GetImage(Size svgImageSize, bool scaleSvgImageSize = true, ISvgPaletteProvider palette = null) {
@@ -186,18 +183,17 @@ namespace DevExpress.Utils {
 			return size.IsEmpty ? GetImageCollectionImageSize() : size;
 		}
 		protected Image GetImageFromImageCollection(Size svgImageSize, ISvgPaletteProvider palette) {
-			return HasImageCollectionImage ? ((ImageList)Images).Images[ImageIndex] : null;
+			return ImageCollection.GetImageListImage(Images, ImageIndex, palette, svgImageSize);
 		}
 		protected Size GetImageCollectionImageSize() {
-			return HasImageCollectionImage ? ((ImageList)Images).ImageSize : Size.Empty;
+			return HasImageCollectionImage ? ImageCollection.GetImageListImageSize(Images, ImageIndex) : Size.Empty;
 		}
+		/// <summary>
+		/// As the base SetValue; onChanged is given the old and the new value.
+		/// </summary>
 		protected void SetValue<T>(ref T field, T value, string propertyName, Action<T, T> onChanged, Action onChanging = null) {
-			if(Equals(field, value) || !OnObjectChanging(propertyName, value)) return;
 			T oldValue = field;
-			if(onChanging != null) onChanging();
-			field = value;
-			if(onChanged != null) onChanged(oldValue, value);
-			OnObjectChanged(propertyName, oldValue, value);
+			SetValue(ref field, value, propertyName, onChanged != null ? () => onChanged(oldValue, value) : (Action)null, onChanging);
 		}
 		protected override void AssignCore(ImageOptions source) {
 			base.AssignCore(source);

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.IO;
 using System.Xml;
+using DevExpress.Utils.Serializing;
 
 namespace DevExpress.Utils {
 	public class WorkspaceManagerSerializer {
@@ -24,7 +25,7 @@ namespace DevExpress.Utils {
 				if(IsNested(property)) {
 					if(!acceptNestedObjects) continue;
 					Write(child, property.GetValue(obj), true);
-				} else if(property.SerializationVisibility == DesignerSerializationVisibility.Visible && !property.IsReadOnly && property.Converter.CanConvertFrom(typeof(string)))
+				} else if(XtraSerializer.IsTextProperty(property))
 					child.InnerText = property.Converter.ConvertToInvariantString(property.GetValue(obj));
 				else continue;
 				element.AppendChild(child);

@@ -6,14 +6,8 @@ namespace DevExpress.Utils.Animation {
 	public interface IPushAnimationParameters : IAnimationParameters {
 		PushEffectOptions EffectOptions { get; set; }
 	}
-	public class PushAnimationParameters : IPushAnimationParameters {
-		public int? FrameInterval { get; set; }
-		public int? FrameCount { get; set; }
+	public class PushAnimationParameters : AnimationParameters, IPushAnimationParameters {
 		public PushEffectOptions EffectOptions { get; set; }
-		public void Combine(IAnimationParameters defaultParameters) {
-			if(FrameInterval == null) FrameInterval = defaultParameters.FrameInterval;
-			if(FrameCount == null) FrameCount = defaultParameters.FrameCount;
-		}
 	}
 	public class SlideTransition {
 		IAnimationParameters parameters;

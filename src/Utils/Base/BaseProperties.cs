@@ -62,7 +62,7 @@ namespace DevExpress.Utils.Base {
 			converters[name] = converter;
 		}
 		protected static Converter<DefaultBoolean, bool> GetDefaultBooleanConverter(bool defaultValue) {
-			return value => value == DefaultBoolean.Default ? defaultValue : value == DefaultBoolean.True;
+			return value => value.ToBoolean(defaultValue);
 		}
 		protected static Converter<T?, T> GetNullableValueConverter<T>(T defaultValue) where T : struct {
 			return value => value ?? defaultValue;

@@ -36,9 +36,14 @@ namespace DevExpress.Utils.Serializing {
 		/// </summary>
 		protected static IEnumerable<PropertyDescriptor> GetProperties(object obj) {
 			foreach(PropertyDescriptor property in TypeDescriptor.GetProperties(obj)) {
-				if(property.IsReadOnly || property.SerializationVisibility != DesignerSerializationVisibility.Visible || !property.Converter.CanConvertFrom(typeof(string))) continue;
-				yield return property;
+				if(IsTextProperty(property)) yield return property;
 			}
+		}
+		/// <summary>
+		/// A read-write property that the designer writes out and whose value converts from text.
+		/// </summary>
+		internal static bool IsTextProperty(PropertyDescriptor property) {
+			return !property.IsReadOnly && property.SerializationVisibility == DesignerSerializationVisibility.Visible && property.Converter.CanConvertFrom(typeof(string));
 		}
 	}
 	/// <summary>
