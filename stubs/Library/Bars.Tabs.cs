@@ -95,10 +95,8 @@ namespace DevExpress.XtraTab.Registrator {
 namespace DevExpress.XtraEditors.Drawing {
 	public class EditorButtonObjectInfoArgs : ObjectInfoArgs { }
 	public class EditorButtonPainter : ObjectPainter { }
-	public class SkinTabPageButtonPainter : EditorButtonPainter {
-		public SkinTabPageButtonPainter(ISkinProvider provider) { }
-		public ISkinProvider Provider { get { return null; } }
-		protected virtual SkinElement GetSkinElement(EditorButtonObjectInfoArgs e, ButtonPredefines kind) { return null; }
+	public class SkinTabPageButtonPainter : SkinEditorButtonPainter {
+		public SkinTabPageButtonPainter(ISkinProvider provider) : base(provider) { }
 	}
 	public class SkinTabHeaderButtonPainter : SkinTabPageButtonPainter {
 		public SkinTabHeaderButtonPainter(ISkinProvider provider) : base(provider) { }
@@ -133,10 +131,8 @@ namespace DevExpress.XtraEditors.ButtonPanel {
 		protected SkinElement GetBackground() { return null; }
 		protected virtual Skin GetSkin() { return null; }
 	}
-	public class TabButtonsPanelSkinPainter {
-		public TabButtonsPanelSkinPainter(ISkinProvider provider) { }
-		public ISkinProvider Provider { get { return null; } }
-		public virtual BaseButtonPainter GetButtonPainter() { return null; }
+	public class TabButtonsPanelSkinPainter : BaseButtonsPanelSkinPainter {
+		public TabButtonsPanelSkinPainter(ISkinProvider provider) : base(provider) { }
 	}
 }
 namespace DevExpress.Skins {

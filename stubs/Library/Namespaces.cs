@@ -97,3 +97,4 @@ namespace DevExpress.XtraRichEdit.Services { }
 namespace DevExpress.XtraRichEdit.Services.Implementation { }
 namespace DevExpress.XtraRichEdit.Utils { }
 namespace DevExpress.XtraRichEdit.Utils.Internal { }
+namespace DevExpress.XtraBars.Ribbon.FormDocking { }

@@ -80,7 +80,6 @@ namespace DevExpress.XtraBars.FluentDesignSystem {
 		protected virtual void DrawHtmlText(GraphicsCache cache, AppearanceObject appearance) { }
 	}
 }
-namespace DevExpress.XtraBars.Ribbon.FormDocking { }
 namespace DevExpress.Utils.DirectXPaint.DirectComposition {
 	public interface ISupportDirectComposition {
 		object GetSkinBackColor();

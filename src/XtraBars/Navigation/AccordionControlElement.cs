@@ -45,13 +45,7 @@ namespace DevExpress.XtraBars.Navigation {
 			}
 		}
 		public AccordionControlElement OwnerElement { get { return ownerElements != null ? ownerElements.Element : null; } }
-		public AccordionControl AccordionControl {
-			get {
-				if(ownerElements == null) return null;
-				if(ownerElements.AccordionControl != null) return ownerElements.AccordionControl;
-				return OwnerElement != null ? OwnerElement.AccordionControl : null;
-			}
-		}
+		public AccordionControl AccordionControl { get { return ownerElements != null ? ownerElements.GetAccordionControl() : null; } }
 		public bool Expanded {
 			get { return expanded; }
 			set { expanded = value; }

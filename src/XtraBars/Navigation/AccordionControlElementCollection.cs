@@ -67,7 +67,7 @@ namespace DevExpress.XtraBars.Navigation
         /// A root collection uses its own control. A child collection reaches the control through
         /// its owning element, which gives null while that element is not in a control.
         /// </summary>
-        AccordionControl GetAccordionControl()
+        internal AccordionControl GetAccordionControl()
         {
             if (AccordionControl != null) return AccordionControl;
             if (Element != null) return Element.AccordionControl;

@@ -99,14 +99,7 @@ namespace DevExpress.XtraBars.Navigation {
 		public bool IsUpdateLocked { get { return lockUpdate > 0; } }
 		public void BeginUpdate() { lockUpdate++; }
 		public void CancelUpdate() { lockUpdate--; }
-		public event System.EventHandler<ButtonClickEventArgs> ButtonClick;
-		public void PerformClick(IBaseButton button) {
-			if(ButtonClick != null) ButtonClick(this, new ButtonClickEventArgs(button));
-		}
-	}
-	public class ButtonClickEventArgs : System.EventArgs {
-		public ButtonClickEventArgs(IBaseButton button) { Button = button; }
-		public IBaseButton Button { get; private set; }
+		public void PerformClick(IBaseButton button) { }
 	}
 	public class NavigationPaneButtonCollection : List<IBaseButton> {
 		NavigationPaneButtonsPanel panel;
