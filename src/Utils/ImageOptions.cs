@@ -54,7 +54,7 @@ namespace DevExpress.Utils {
 		protected bool IsUpdateLocked { get { return lockUpdate != 0; } }
 		protected bool IsDisposing { get; private set; }
 		public virtual Image GetImage(Size svgImageSize, bool scaleSvgImageSize = true, ISvgPaletteProvider palette = null) {
-			if(HasSvgBitmap) return GetImageFromSvg(svgImageSize, scaleSvgImageSize, palette);
+			if(HasSvgImage) return GetImageFromSvg(svgImageSize, scaleSvgImageSize, palette);
 			if(Image != null) return Image;
 			return HasImageUriImage ? GetImageFromUri(palette) : null;
 		}
@@ -62,7 +62,7 @@ namespace DevExpress.Utils {
 			return GetImage(Size.Empty, true, palette);
 		}
 		public virtual Size GetImageSize() {
-			if(HasSvgBitmap) return GetSvgImageSize(SvgImage, SvgImageSize);
+			if(HasSvgImage) return GetSvgImageSize(SvgImage, SvgImageSize);
 			if(Image != null) return Image.Size;
 			return HasImageUriImage ? GetImageFromUriSize() : Size.Empty;
 		}

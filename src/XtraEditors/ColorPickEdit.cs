@@ -148,6 +148,10 @@ namespace DevExpress.XtraEditors {
         EditValue = value;
       }
     }
+    protected override void OnEditValueChanged() {
+      base.OnEditValueChanged();
+      Properties.RaiseColorChanged(EventArgs.Empty);
+    }
     protected override PopupBaseForm CreatePopupForm() { return new PopupColorEditForm(this); }
     public PopupColorEditForm GetPopupEditForm() {
       return base.GetPopupEditForm() as PopupColorEditForm;

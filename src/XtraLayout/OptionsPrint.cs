@@ -129,7 +129,7 @@ namespace DevExpress.XtraLayout {
 			res.Options.UseTextOptions = true;
 			// Needed so the 10.25 pt font takes effect when appearances are combined.
 			res.Options.UseFont = true;
-			res.Options.UseTextOptions = true;
+			res.Options.UseBackColor = true;
 			return res;
 		}
 	}

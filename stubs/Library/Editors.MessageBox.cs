@@ -1,10 +1,10 @@
-// Stand-in for the skinned message box: its form and the static Show, which shows nothing and
-// returns DialogResult.None. The buttons-to-results table of the message box is kept.
+// Stand-in for the skinned message box: its form and the static Show, which hands on to the
+// Windows Forms message box and returns its result. The buttons-to-results table is kept.
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors {
 	public static class XtraMessageBox {
-		public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return DialogResult.None; }
+		public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
 		public static DialogResult[] MessageBoxButtonsToDialogResults(MessageBoxButtons buttons) {
 			switch(buttons) {
 				case MessageBoxButtons.OKCancel: return new DialogResult[] { DialogResult.OK, DialogResult.Cancel };

@@ -8,10 +8,11 @@ using DevExpress.Utils.Drawing;
 
 namespace DevExpress.Sparkline {
 	public enum SparklineViewType { Line, Bar }
-	public class SparklineViewBase {
-		public virtual SparklineViewType Type { get { return SparklineViewType.Line; } }
+	public abstract class SparklineViewBase {
+		public abstract SparklineViewType Type { get; }
 	}
 	public class LineSparklineView : SparklineViewBase {
+		public override SparklineViewType Type { get { return SparklineViewType.Line; } }
 		public float ScaleFactor { get; set; }
 	}
 }

@@ -13,6 +13,7 @@ namespace DevExpress.Sparkline.Core {
 }
 namespace DevExpress.Sparkline {
 	public class BarSparklineView : SparklineViewBase {
+		public override SparklineViewType Type { get { return SparklineViewType.Bar; } }
 		public int BarDistance { get; set; }
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for the accordion's painting side: its painter and draw calls, element appearances,
 // image options and header template, the expand/collapse animation infos, and the DirectX
-// bitmap provider. Nothing here paints, animates or talks to DirectX.
+// bitmap provider. Nothing here paints, animates or talks to DirectX: an animation info ends
+// at once when made.
 using System;
 using System.Drawing;
 using DevExpress.Utils;
@@ -20,7 +21,10 @@ namespace DevExpress.XtraBars.Navigation {
 		public void DrawText(GraphicsCache cache, AccordionElementBaseViewInfo info) { }
 	}
 	public class AccordionControlAnimationInfo : BaseAnimationInfo {
-		public AccordionControlAnimationInfo(ISupportXtraAnimation anim, AccordionElementBaseViewInfo animatedElem, AccordionElementBaseViewInfo collapsingElem, bool expanding, int ms) { }
+		public AccordionControlAnimationInfo(ISupportXtraAnimation anim, AccordionElementBaseViewInfo animatedElem, AccordionElementBaseViewInfo collapsingElem, bool expanding, int ms) {
+			// No frames are stepped: the animation ends at once, as the animator ends it when told not to animate.
+			((AccordionControlElementAnimator)anim).RunAnimation(animatedElem, collapsingElem, false);
+		}
 	}
 	public class AccordionControlSplineAnimationInfo : AccordionControlAnimationInfo {
 		public AccordionControlSplineAnimationInfo(ISupportXtraAnimation anim, AccordionElementBaseViewInfo animatedElem, AccordionElementBaseViewInfo collapsingElem, bool expanding, int ms) : base(anim, animatedElem, collapsingElem, expanding, ms) { }

@@ -1,6 +1,7 @@
 // Stand-in: the designer-side dialogs that src/Utils/Design and src/Utils/Editors build on
 // (the attributes drop-down form; the collection editor's event args; the image gallery and SVG
-// palette interfaces). Nothing paints, measures or loads data.
+// palette interfaces; the SVG image, whose stream constructor reads an SVG document, XML whose
+// root element is svg, and throws for anything else). Nothing paints, measures or loads data.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -24,7 +25,11 @@ namespace DevExpress.Utils.Svg {
 	[Serializable]
 	public class SvgImage {
 		public SvgImage() { }
-		public SvgImage(System.IO.Stream stream) { }
+		public SvgImage(System.IO.Stream stream) {
+			var document = new System.Xml.XmlDocument();
+			document.Load(stream);
+			if(document.DocumentElement.LocalName != "svg") throw new FormatException("The stream holds no SVG document.");
+		}
 	}
 }
 namespace DevExpress.Utils.Editors {

@@ -25,8 +25,11 @@ namespace Tests.Bars {
 			Assert.False(options.HasImage);
 			options.DefaultSvgImage = new SvgImage();
 			Assert.True(options.HasSvgImage);
-			options.Image = new Bitmap(4, 4);
+			var image = new Bitmap(16, 16);
+			options.Image = image;
 			Assert.False(options.HasSvgImage);
+			Assert.Same(image, options.GetImage(Size.Empty));
+			Assert.Equal(new Size(16, 16), options.GetImageSize());
 			options.Image = new Bitmap(4, 4) { Tag = BarCollectorBase.DefaultImageTag };
 			Assert.True(options.HasSvgImage);
 		}

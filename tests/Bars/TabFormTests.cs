@@ -53,5 +53,14 @@ namespace Tests.Bars {
 			Assert.DoesNotContain(page, tabControl.Pages);
 			Assert.True(closed);
 		}
+		[Fact]
+		public void SecondAdapterSelectsThePageThatHostsTheControl() {
+			var tabControl = new TabFormControl();
+			var document = new Control();
+			new TabFormPageAdapter(tabControl).Show(document);
+			new TabFormPageAdapter(tabControl).Show(document);
+			TabFormPage page = Assert.Single(tabControl.Pages);
+			Assert.Same(page, tabControl.SelectedPage);
+		}
 	}
 }

@@ -7,8 +7,12 @@ using Xunit;
 namespace Tests.Bars {
 	public class WindowsUIPropertiesTests {
 		class Properties : ContentContainerDefaultProperties {
-			public Properties() : base(null) { }
+			public Properties(IContentContainerProperties parent = null) : base(parent) { }
 			protected override IBaseProperties CloneCore() { return new Properties(); }
+		}
+		class ParentProperties : BaseProperties, IContentContainerProperties {
+			public DefaultBoolean ShowCaption { set { SetValueCore("ShowCaption", value); } }
+			protected override IBaseProperties CloneCore() { return new ParentProperties(); }
 		}
 
 		[Fact]
@@ -25,6 +29,14 @@ namespace Tests.Bars {
 			Assert.Equal(new Padding(4), properties.ActualMargin);
 			Assert.False(properties.CanShowCaption);
 			Assert.Equal(0, properties.ActualCapacity);
+		}
+
+		[Fact]
+		public void ParentSettingReachesTheChildUntilItsOwnIsSet() {
+			var child = new Properties(new ParentProperties { ShowCaption = DefaultBoolean.False });
+			Assert.False(child.CanShowCaption);
+			child.ShowCaption = DefaultBoolean.True;
+			Assert.True(child.CanShowCaption);
 		}
 	}
 }

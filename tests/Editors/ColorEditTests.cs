@@ -20,6 +20,19 @@ namespace Tests.Editors {
 		}
 
 		[Fact]
+		public void ColorChangedFollowsTheEditValue() {
+			using(var edit = new ColorEdit()) {
+				int count = 0;
+				edit.ColorChanged += (s, e) => count++;
+				edit.EditValue = Color.Red;
+				edit.EditValue = Color.Red;
+				Assert.Equal(1, count);
+				edit.EditValue = Color.Blue.ToArgb();
+				Assert.Equal(2, count);
+			}
+		}
+
+		[Fact]
 		public void NoPopupWhenAllTabsAreHidden() {
 			using(var edit = new ColorEdit()) {
 				edit.Properties.ShowCustomColors = false;

@@ -102,6 +102,17 @@ namespace Tests.Editors {
 		}
 
 		[Fact]
+		public void SvgStreamsGiveImagesOnlyForSvgDocuments() {
+			System.Func<string, SvgImage> read = text => {
+				using(var stream = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(text)))
+					return SvgImageBinaryConverter.FromStream(stream);
+			};
+			Assert.NotNull(read("<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"16\" height=\"16\"/>"));
+			Assert.Null(read("\u0001garbage"));
+			Assert.Null(read("<html/>"));
+		}
+
+		[Fact]
 		public void ImageEditTextTellsWhetherThereIsAPicture() {
 			var viewInfo = new ImageEditViewInfo(new RepositoryItemPictureEdit());
 			viewInfo.EditValue = new Bitmap(2, 2);

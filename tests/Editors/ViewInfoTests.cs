@@ -22,9 +22,6 @@ namespace Tests.Editors {
 				return Points[0].Point.Y;
 			}
 		}
-		class Memo : MemoExEditViewInfo {
-			public Memo(string text) : base(new RepositoryItem()) { fDisplayText = text; }
-		}
 
 		[Fact]
 		public void SparklineTakesNumericListsAsDoubles() {
@@ -48,12 +45,19 @@ namespace Tests.Editors {
 			Assert.Equal(SparklineValueAnimationType.Simple, animation.ValueAnimation);
 			Assert.Equal(20f, animation.Step(0.5f));
 			Assert.Equal(30f, animation.Step(1f));
+			viewInfo.Item.View = new DevExpress.Sparkline.BarSparklineView();
+			Assert.Equal(SparklineValueAnimationType.Sequenced, new Animation(viewInfo).ValueAnimation);
 		}
 
 		[Fact]
 		public void EmptyMemoShowsTheEmptyImage() {
-			Assert.Equal(1, new Memo(string.Empty).ImageIndex);
-			Assert.Equal(0, new Memo("text").ImageIndex);
+			var viewInfo = new MemoExEditViewInfo(new RepositoryItem());
+			viewInfo.EditValue = "memo text";
+			Assert.Equal(0, viewInfo.ImageIndex);
+			foreach(object value in new object[] { string.Empty, null, System.DBNull.Value }) {
+				viewInfo.EditValue = value;
+				Assert.Equal(1, viewInfo.ImageIndex);
+			}
 		}
 	}
 }

@@ -68,6 +68,10 @@ namespace Tests.Layout {
 			AppearanceObject groupAppearance = group.OptionsPrint.GetGroupAppearance();
 			Assert.Equal(HorzAlignment.Center, groupAppearance.TextOptions.HAlignment);
 			Assert.Equal(10.25f, groupAppearance.Font.Size);
+			Assert.Equal(Color.LightGray, groupAppearance.BackColor);
+			group.OptionsPrint.AppearanceGroupCaption.BackColor = Color.Green;
+			group.OptionsPrint.AppearanceGroupCaption.Options.UseBackColor = true;
+			Assert.Equal(Color.Green, group.OptionsPrint.GetGroupAppearance().BackColor);
 		}
 
 		[Fact]

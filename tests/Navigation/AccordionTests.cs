@@ -121,9 +121,7 @@ namespace Tests.Navigation {
 			a.Expanded = true;
 			accordion.Elements.AddRange(new[] { a, b });
 			b.Expanded = true;
-			var viewInfo = accordion.ControlInfo;
-			new AccordionControlElementAnimator(viewInfo).Process(viewInfo.ElementsInfo[1], true);
-			return viewInfo;
+			return accordion.ControlInfo;
 		}
 
 		[Fact]
@@ -142,6 +140,20 @@ namespace Tests.Navigation {
 			Assert.False(a.Expanded);
 			Assert.Equal(0, viewInfo.AnimationAddedTop);
 			Assert.Null(viewInfo.CollapsingElement);
+		}
+
+		[Theory]
+		[InlineData(AnimationType.Default)]
+		[InlineData(AnimationType.NoAnimation)]
+		public void ExpandingAnElementCollapsesTheOtherWithItsContainer(AnimationType animation) {
+			var accordion = new AccordionControl { AnimationType = animation };
+			var a = Item("A", 10);
+			var b = Item("B", 10);
+			a.Expanded = b.Expanded = true;
+			accordion.Elements.AddRange(new[] { a, b });
+			Assert.Equal(new[] { true, true, false, false }, new[] { a.Expanded, a.ContentContainer.Visible, b.Expanded, b.ContentContainer.Visible });
+			b.Expanded = true;
+			Assert.Equal(new[] { false, false, true, true }, new[] { a.Expanded, a.ContentContainer.Visible, b.Expanded, b.ContentContainer.Visible });
 		}
 
 		[Fact]

@@ -11,6 +11,10 @@ namespace Tests.Navigation {
 			public Painter(Control owner) : base(owner, null) { }
 			public void DrawText(GraphicsCache cache) { DrawTextCore(cache); }
 			public int HitTest(Point p) { return CheckIconBounds(p, 0); }
+			public void DrawCaption(Color paneColor) { DrawCaptionPart(new Cache(), new Rectangle(0, 0, 200, 30), paneColor, null, false, true); }
+			public DevExpress.Skins.SkinElementInfo CaptionInfo {
+				get { return (DevExpress.Skins.SkinElementInfo)typeof(FluentDesignFormPainterEx).GetField("navControlCaptionPartElemInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this); }
+			}
 		}
 		class Cache : GraphicsCache {
 			public Rectangle TextBounds;
@@ -36,6 +40,17 @@ namespace Tests.Navigation {
 			Painter painter = Create();
 			Assert.Equal(3, painter.HitTest(new Point(215, 10)));
 			Assert.Equal(0, painter.HitTest(new Point(15, 10)));
+		}
+
+		[Fact]
+		public void TintedCaptionTakesThePaneColour() {
+			Painter painter = Create();
+			painter.DrawCaption(Color.Gray);
+			painter.CaptionInfo.BackAppearance.BackColor = Color.FromArgb(200, 200, 200);
+			painter.DrawCaption(Color.FromArgb(100, 100, 100));
+			System.Drawing.Imaging.ColorMatrix matrix = painter.CaptionInfo.ColorMatrix;
+			Assert.Equal(100f, 200 * matrix.Matrix11 + 255 * matrix.Matrix41, 3);
+			Assert.Equal(100f, 200 * matrix.Matrix00 + 255 * matrix.Matrix40, 3);
 		}
 	}
 }

@@ -57,18 +57,27 @@ namespace Tests.Navigation {
 			TabNavigationPage page = null;
 			for(int i = 0; i < 3; i++) {
 				page = new TabNavigationPage { Caption = "Page" + i };
-				((INavigationPageBase)page).Parent = frame;
 				frame.Pages.Add(page);
 			}
 			var button = new NavigationButton(page);
 			Assert.Equal("Page2", button.Caption);
 			page.PageText = "Third";
 			Assert.Equal("Third", button.Caption);
-			Assert.Equal(2, button.VisibleIndex);
 			Assert.True(button.UseImage);
 			page.ItemShowMode = ItemShowMode.Text;
 			Assert.False(button.UseImage);
 			Assert.True(button.UseCaption);
+		}
+
+		[Fact]
+		public void FrameHostsItsPagesAndShowsOnlyTheCurrentOne() {
+			var frame = new NavigationFrame();
+			var pages = new[] { new TabNavigationPage(), new TabNavigationPage(), new TabNavigationPage() };
+			foreach(var page in pages) frame.Pages.Add(page);
+			Assert.Equal(2, new NavigationButton(pages[2]).VisibleIndex);
+			Assert.Equal(3, frame.PageCount);
+			frame.CurrentPage = 1;
+			Assert.Equal(new[] { false, true, false }, new[] { pages[0].Visible, pages[1].Visible, pages[2].Visible });
 		}
 
 		class Handler : NavigationPaneButtonsPanelHandler {

@@ -68,13 +68,13 @@ namespace DevExpress.Utils.Base {
 			return value => value ?? defaultValue;
 		}
 		// A value not assigned here comes from the same-named property assigned on the parent,
-		// then from the converter.
+		// else from the default; either goes through the converter.
 		protected TTo GetActualValue<TFrom, TTo>(string name) {
 			object parentValue;
 			BaseProperties parent = parentProperties as BaseProperties;
-			if(!propertyBag.ContainsKey(name) && parent != null && parent.TryGetAssignedValue(name, out parentValue) && parentValue is TTo)
-				return (TTo)parentValue;
 			TFrom value = GetValueCore<TFrom>(name);
+			if(!propertyBag.ContainsKey(name) && parent != null && parent.TryGetAssignedValue(name, out parentValue) && parentValue is TFrom)
+				value = (TFrom)parentValue;
 			Delegate converter;
 			if(converters.TryGetValue(name, out converter))
 				return ((Converter<TFrom, TTo>)converter)(value);

@@ -120,10 +120,10 @@ namespace DevExpress.XtraBars.FluentDesignSystem {
             var aDif = (navigationControlBackColor.A - baseColor.A) / 255.0f;
             // The last row is the translation row, added after the channel multiply. A caption
             // pixel whose red equals the base red of 200 comes out at 240, so the skin image takes
-            // on the pane's red, blue and alpha.
+            // on the pane's red, green, blue and alpha.
             var matrix = new float[][] {
                 new float[] {1, 0, 0, 0, 0},
-                new float[] {0, 0, 0, 0, 0},
+                new float[] {0, 1, 0, 0, 0},
                 new float[] {0, 0, 1, 0, 0},
                 new float[] {0, 0, 0, 1, 0},
                 new float[] {rDif, gDif, bDif, aDif, 1}};

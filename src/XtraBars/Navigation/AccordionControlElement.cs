@@ -48,7 +48,13 @@ namespace DevExpress.XtraBars.Navigation {
 		public AccordionControl AccordionControl { get { return ownerElements != null ? ownerElements.GetAccordionControl() : null; } }
 		public bool Expanded {
 			get { return expanded; }
-			set { expanded = value; }
+			set {
+				if(expanded == value) return;
+				expanded = value;
+				AccordionControl control = AccordionControl;
+				if(control != null) control.ControlInfo.OnElementExpandedChanged(this);
+				else CheckContentContainerVisible();
+			}
 		}
 		public ElementStyle Style {
 			get { return style; }

@@ -46,7 +46,8 @@ namespace DevExpress.XtraBars.Navigation {
         }
         protected AccordionElementBaseViewInfo GetCollapsingElement(AccordionElementBaseViewInfo elementInfo) {
             // Single mode closes any other expanded element that is not a parent. SingleItem mode
-            // does this only when the element is an item.
+            // does this only when the element is an item. A collapsing element closes nothing.
+            if(!elementInfo.Expanded) return null;
             if(this.ViewInfo.AccordionControl.GetExpandElementMode() == ExpandElementMode.Single)
                 return ViewInfo.Helper.GetNonParentExpandedElement(elementInfo.Element, ViewInfo.ElementsInfo);
             if(this.ViewInfo.AccordionControl.GetExpandElementMode() == ExpandElementMode.SingleItem && elementInfo.Element.Style == ElementStyle.Item)

@@ -6,9 +6,11 @@ using DevExpress.Utils;
 namespace DevExpress.XtraBars.Navigation {
 	public class AccordionControlViewInfo {
 		List<AccordionGroupViewInfo> elementsInfo;
+		readonly AccordionControlElementAnimator animator;
 		public AccordionControlViewInfo(AccordionControl control) {
 			AccordionControl = control;
 			Helper = new AccordionViewInfoHelper();
+			animator = new AccordionControlElementAnimator(this);
 		}
 		public AccordionControl AccordionControl { get; private set; }
 		public AccordionViewInfoHelper Helper { get; private set; }
@@ -26,6 +28,15 @@ namespace DevExpress.XtraBars.Navigation {
 			}
 		}
 		public void SetDirty() { elementsInfo = null; }
+		/// <summary>
+		/// The animator expands or collapses the element. An element not in the infos yet (its
+		/// collection adjusts it while adding it) only updates its content container.
+		/// </summary>
+		public void OnElementExpandedChanged(AccordionControlElement element) {
+			AccordionElementBaseViewInfo info = Helper.GetElementInfo(element, ElementsInfo);
+			if(info != null) animator.Process(info, true);
+			else element.CheckContentContainerVisible();
+		}
 		public Rectangle ContentRect { get; set; }
 		public bool ForceExpanding { get; set; }
 		public bool IsInAnimation { get; set; }
@@ -91,6 +102,9 @@ namespace DevExpress.XtraBars.Navigation {
 		/// </summary>
 		public AccordionElementBaseViewInfo GetNonParentExpandedElement(AccordionControlElement element, List<AccordionGroupViewInfo> elementsInfo) {
 			return Find(elementsInfo, info => info.Expanded && info.Element != element && !IsParent(info.Element, element));
+		}
+		public AccordionElementBaseViewInfo GetElementInfo(AccordionControlElement element, List<AccordionGroupViewInfo> elementsInfo) {
+			return Find(elementsInfo, info => info.Element == element);
 		}
 		/// <summary>
 		/// The first other expanded item, in tree order.

@@ -47,6 +47,10 @@ namespace DevExpress.XtraEditors.Repository {
 			add { Events.AddHandler(colorChanged, value); }
 			remove { Events.RemoveHandler(colorChanged, value); }
 		}
+		protected internal virtual void RaiseColorChanged(EventArgs e) {
+			EventHandler handler = (EventHandler)Events[colorChanged];
+			if(handler != null) handler(GetEventSender(), e);
+		}
 		public virtual Color ConvertToColor(object editValue) {
 			if(editValue is Color) return (Color)editValue;
 			if(editValue is int) return Color.FromArgb((int)editValue);

@@ -12,6 +12,9 @@ namespace DevExpress.XtraEditors.ViewInfo {
 		public bool RefreshDisplayText { get; set; }
 		public virtual bool IsDataEmpty { get { return EditValue == null || EditValue is DBNull; } }
 		public override string DisplayText { get { return fDisplayText; } }
+		protected override void OnEditValueChanged() {
+			fDisplayText = IsDataEmpty ? string.Empty : EditValue.ToString();
+		}
 		public virtual int ImageIndex { get { return -1; } }
 		public virtual object Images { get { return null; } }
 	}

@@ -68,10 +68,10 @@ namespace DevExpress.XtraBars.MVVM.Services {
 		}
 		#endregion
 		public void Show(Control control) {
-			TabFormPage page = tabFormControl.Pages.FirstOrDefault(p => GetControl(p) == control);
+			tabFormPage = tabFormControl.Pages.FirstOrDefault(p => GetControl(p) == control);
 			// A page is created, titled from the control and kept in step with its Text, only when
 			// no page already hosts the control.
-			if(page == null) {
+			if(tabFormPage == null) {
 				tabFormPage = tabFormControl.CreatePage();
 				tabFormPage.Text = control.Text;
 				control.TextChanged += control_TextChanged;
