@@ -44,6 +44,10 @@ namespace Tests.Utils {
 			Assert.True(defaults.IsFlyoutPanelEnabled);
 			Assert.Null(defaults.FlyoutOpacity);
 			Assert.Equal(1.0, defaults.ActualFlyoutOpacity);
+			parent.AllowFlyoutPanel = false;
+			Assert.False(defaults.IsFlyoutPanelEnabled);
+			defaults.AllowFlyoutPanel = DefaultBoolean.True;
+			Assert.True(defaults.IsFlyoutPanelEnabled);
 			defaults.AllowFlyoutPanel = DefaultBoolean.False;
 			Assert.False(defaults.IsFlyoutPanelEnabled);
 			parent.FlyoutOpacity = 0.3;

@@ -67,11 +67,13 @@ namespace DevExpress.Utils.Base {
 		protected static Converter<T?, T> GetNullableValueConverter<T>(T defaultValue) where T : struct {
 			return value => value ?? defaultValue;
 		}
-		// A value not assigned here comes from the same-named property assigned on the parent,
-		// else from the default; either goes through the converter.
+		// A value not assigned here comes from the same-named property assigned on the parent:
+		// as it is when it has the result's type, else through the converter like the default.
 		protected TTo GetActualValue<TFrom, TTo>(string name) {
 			object parentValue;
 			BaseProperties parent = parentProperties as BaseProperties;
+			if(!propertyBag.ContainsKey(name) && parent != null && parent.TryGetAssignedValue(name, out parentValue) && parentValue is TTo)
+				return (TTo)parentValue;
 			TFrom value = GetValueCore<TFrom>(name);
 			if(!propertyBag.ContainsKey(name) && parent != null && parent.TryGetAssignedValue(name, out parentValue) && parentValue is TFrom)
 				value = (TFrom)parentValue;
