@@ -72,11 +72,11 @@ namespace DevExpress.Utils.Base {
 		protected TTo GetActualValue<TFrom, TTo>(string name) {
 			object parentValue;
 			BaseProperties parent = parentProperties as BaseProperties;
-			if(!propertyBag.ContainsKey(name) && parent != null && parent.TryGetAssignedValue(name, out parentValue) && parentValue is TTo)
-				return (TTo)parentValue;
 			TFrom value = GetValueCore<TFrom>(name);
-			if(!propertyBag.ContainsKey(name) && parent != null && parent.TryGetAssignedValue(name, out parentValue) && parentValue is TFrom)
-				value = (TFrom)parentValue;
+			if(!HasValue(name) && parent != null && parent.TryGetAssignedValue(name, out parentValue)) {
+				if(parentValue is TTo) return (TTo)parentValue;
+				if(parentValue is TFrom) value = (TFrom)parentValue;
+			}
 			Delegate converter;
 			if(converters.TryGetValue(name, out converter))
 				return ((Converter<TFrom, TTo>)converter)(value);
