@@ -17,9 +17,10 @@ namespace DevExpress.Data.Helpers {
 		}
 		PermissionChecker GetChecker(IPermission permission) {
 			foreach(PermissionChecker checker in checkers) {
-				// A cached checker also answers for a narrower permission of the same type, so a
-				// repeated or narrower request does not create another checker.
-				if(checker.Permission.GetType() == permission.GetType() && permission.IsSubsetOf(checker.Permission))
+				// A cached checker answers for an equal permission, and a granted one also for a narrower
+				// permission of the same type, so such a request does not create another checker.
+				if(checker.Permission.GetType() == permission.GetType() && permission.IsSubsetOf(checker.Permission)
+					&& (checker.IsPermissionGranted || checker.Permission.IsSubsetOf(permission)))
 					return checker;
 			}
 			return null;
