@@ -94,7 +94,7 @@ namespace DevExpress.Utils.Controls {
         SizingTop = 2,
         SizingBottom = 4,
         SizingLeft = 8,
-        SizingRight = 8,
+        SizingRight = 16,
     }
     [System.Runtime.InteropServices.ComVisible(true)]
     public interface IDXVisualContainer {
