@@ -17,6 +17,7 @@ namespace DevExpress.Utils.DirectXPaint {
     [ComImport, ComVisible(true), CLSCompliant(false), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("2cd906bb-12e2-11dc-9fed-001143a055f9")]
     public interface ID2D1TransformedGeometry {
 
+        [MethodImpl(MethodImplOptions.PreserveSig)]
         void GetFactory(out ID2D1Factory factory);
         /// <summary>
         /// Transform and tolerance parameters are passed by ref so the native side receives a
@@ -39,7 +40,9 @@ namespace DevExpress.Utils.DirectXPaint {
         /// GetSourceGeometry and GetTransform follow the geometry slots and must stay after them in
         /// this order.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig)]
         void GetSourceGeometry(out ID2D1Geometry sourceGeometry);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
         void GetTransform(out D2D_MATRIX_3X2_F transform);
     }
 
@@ -186,15 +189,17 @@ namespace DevExpress.Utils.DirectXPaint {
         void CheckMultisampleQualityLevels(DXGI_FORMAT Format, uint SampleCount, out uint pNumQualityLevels);
         void CheckCounterInfo(IntPtr pCounterInfo);
         void CheckCounter(IntPtr pDesc, out IntPtr pType, out uint pActiveCounters, [Out, MarshalAs(UnmanagedType.BStr)] out string szName, out uint pNameLength, [Out, MarshalAs(UnmanagedType.BStr)] out string szUnits, out uint pUnitsLength, [Out, MarshalAs(UnmanagedType.BStr)] out string szDescription, out uint pDescriptionLength);
-        void CheckFeatureSupport(IntPtr Feature, [MarshalAs(UnmanagedType.LPArray)] out IntPtr pFeatureSupportData, out uint FeatureSupportDataSize);
+        void CheckFeatureSupport(IntPtr Feature, IntPtr pFeatureSupportData, uint FeatureSupportDataSize);
         void GetPrivateData(Guid guid, [In, Out] ref uint pDataSize, [MarshalAs(UnmanagedType.LPArray)] out IntPtr pData);
         void SetPrivateData(Guid guid, uint DataSize, [In, MarshalAs(UnmanagedType.LPArray)] IntPtr pData);
         void SetPrivateDataInterface(Guid guid, [In, MarshalAs(UnmanagedType.IUnknown)] IntPtr pData);
         /// <summary>
-        /// GetFeatureLevel and GetCreationFlags return their values directly in native code, yet
-        /// they lack PreserveSig. They depend on the declared return type staying as it is.
+        /// GetFeatureLevel and GetCreationFlags return their values directly in native code, so
+        /// they carry PreserveSig. They depend on the declared return type staying as it is.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig)]
         D3D_FEATURE_LEVEL GetFeatureLevel();
+        [MethodImpl(MethodImplOptions.PreserveSig)]
         uint GetCreationFlags();
         /// <summary>
         /// A device-removed state comes back as a failing HRESULT, so it is thrown as a
@@ -205,8 +210,10 @@ namespace DevExpress.Utils.DirectXPaint {
         /// The immediate context comes back as a raw pointer that holds a reference. The caller is
         /// responsible for releasing it.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig)]
         void GetImmediateContext(out IntPtr ppImmediateContext);
         void SetExceptionMode(uint RaiseFlags);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
         uint GetExceptionMode();
     }
 
