@@ -103,7 +103,9 @@ namespace Tests.Utils {
 			var template = new UserControl();
 			var trackBar = new RangeTrackBarControl { Name = "Part_TrackBar" };
 			var panel = new Panel();
+			var valueEditor = new TextEdit { Name = "Part_Value" };
 			panel.Controls.Add(trackBar);
+			panel.Controls.Add(valueEditor);
 			template.Controls.Add(panel);
 			var host = new BaseEdit { EditValue = new BooleanViewModel() };
 			host.Controls.Add(template);
@@ -111,6 +113,7 @@ namespace Tests.Utils {
 			Assert.Same(trackBar, args.GetRangeTrackBar());
 			Assert.Same(trackBar, args.GetTemplatedChild<Control>(FilteringUITemplateParts.TrackBar));
 			Assert.Null(args.GetSearchControl());
+			Assert.Same(valueEditor, args.GetValueEditor());
 			Assert.Same(host.EditValue, args.GetBooleanValueViewModel());
 			Assert.Same(host.EditValue, args.GetValueViewModel());
 			Assert.Null(args.GetRangeValueViewModel<int>());

@@ -38,7 +38,7 @@ namespace DevExpress.Utils.Filtering
 				return args.GetTemplatedChild<TChild>(mapping[part]);
 		}
 		public static BaseEdit GetValueEditor(this FilteringUITemplateEventArgs args) {
-			return args.GetTemplatedChild<SearchControl>(mapping[FilteringUITemplateParts.Value]);
+			return args.GetTemplatedChild<BaseEdit>(mapping[FilteringUITemplateParts.Value]);
 		}
 		public static BaseEdit GetFromValueEditor(this FilteringUITemplateEventArgs args) {
 			return args.GetTemplatedChild<BaseEdit>(mapping[FilteringUITemplateParts.FromValue]);
