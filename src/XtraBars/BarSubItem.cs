@@ -33,6 +33,8 @@ namespace DevExpress.XtraBars {
 				AddItems(items);
 			Manager = manager;
 			AutoFillEditorWidth = true;
+			DrawMenuSideStrip = DefaultBoolean.Default;
+			DrawMenuRightIndent = DefaultBoolean.Default;
 		}
 		[DevExpressXtraBarsLocalizedDescription("BarSubItemDrawMenuSideStrip"), DXCategory("Appearance"), DefaultValue(DefaultBoolean.Default)]
 		public DefaultBoolean DrawMenuSideStrip { get; set; }
