@@ -15,9 +15,6 @@ namespace DevExpress.Utils.MVVM {
 			cmd.CanExecuteChanged += update;
 			return new Binding(() => cmd.CanExecuteChanged -= update);
 		}
-		public static IDisposable Bind<TTarget>(TTarget target, Action<TTarget, Action> executeBinder, Action<TTarget, Func<bool>> canExecuteBinder, Expression<Action> commandSelector, Func<object> queryCommandParameter) {
-			return Bind(target, executeBinder, canExecuteBinder, commandSelector, null, queryCommandParameter);
-		}
 		public static IDisposable Bind<TTarget>(TTarget target, Action<TTarget, Action> executeBinder, Action<TTarget, Func<bool>> canExecuteBinder, Expression<Action> commandSelector, object source, Func<object> queryCommandParameter = null) {
 			return BindMethod(target, executeBinder, canExecuteBinder, (MethodCallExpression)commandSelector.Body, source, queryCommandParameter);
 		}

@@ -267,6 +267,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI {
                 (flyoutCommand, execute) => flyoutCommand.BindableExecute += (s, e) => execute(),
                 (flyoutCommand, canExecute) => flyoutCommand.UpdateState(canExecute()),
                 commandSelector,
+                source,
                 queryCommandParameter);
         }
         public IDisposable BindCommand<T>(Expression<Action<T>> commandSelector, object source, Func<T> queryCommandParameter = null)
