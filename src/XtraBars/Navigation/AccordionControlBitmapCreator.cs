@@ -18,13 +18,14 @@ namespace DevExpress.XtraBars.Navigation {
             Bitmap bm = new Bitmap(sz.Width, sz.Height);
             using(Graphics gr = Graphics.FromImage(bm))
             using(GraphicsCache cache = new GraphicsCache(gr)) {
-                // With a DirectX provider, drawing is handed to it. Otherwise the callback draws
+                // With a DirectX provider and painter, drawing is handed to it. Otherwise the callback draws
                 // through a cache over this bitmap.
                 if(provider != null) {
                     provider.CheckDirectXPaint();
                     if(provider.DirectXPaint != null) {
                         provider.DirectXPaint.DrawToBitmap(sz, offset, render);
-                    }
+                    } else
+                        render(cache);
                 } else
                     render(cache);
             }
