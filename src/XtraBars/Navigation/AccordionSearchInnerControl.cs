@@ -141,9 +141,9 @@ namespace DevExpress.XtraBars.Navigation
 			var inner = info.ViewInfo as AccordionSearchInnerViewInfo;
 			if (inner != null) {
 				var repo = inner.Item as RepositoryItemAccordionInner;
-				// The magnifier is tinted with the item's prompt colour to match the prompt text;
+				// The magnifier is tinted with the view info's prompt colour to match the prompt text;
 				// the appearance fore colour is used only when the item is another type.
-				var color = repo != null ? repo.NullValuePromptForeColor : inner.Appearance.ForeColor;
+				var color = repo != null ? inner.NullValuePromptForeColor : inner.Appearance.ForeColor;
 				var img = inner.ContextImage;
 				if (img != null) {
 					info.Cache.Paint.DrawImageWithColorMatrix(info.Graphics, img, inner.ContextImageBounds, new Rectangle(Point.Empty, inner.ContextImageBounds.Size),
