@@ -11,7 +11,7 @@ namespace DevExpress.XtraBars.Navigation {
 			LabelInfoArgs args = e as LabelInfoArgs;
 			System.Drawing.Image image = args.Appearance.GetImage(ObjectState.Normal);
 			if (image != null) {
-				System.Drawing.Rectangle sourceRect = new System.Drawing.Rectangle(System.Drawing.Point.Empty, args.Appearance.Image.Size);
+				System.Drawing.Rectangle sourceRect = new System.Drawing.Rectangle(System.Drawing.Point.Empty, image.Size);
 				if (!args.GetAllowGlyphSkinning()) {
 					e.Cache.Paint.DrawImage(e.Graphics, image, args.ImageBounds, sourceRect, args.DrawImageEnabled);
 					return;
