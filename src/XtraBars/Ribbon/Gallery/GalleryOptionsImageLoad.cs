@@ -180,7 +180,7 @@ namespace DevExpress.XtraBars.Ribbon {
 		[Browsable(false)]
 		public bool HasHoverImage { get { return HoverImage != null || SvgImage != null || HasHoverImageUriImage || HasHoverImageCollectionImage; } }
 		[Browsable(false)]
-		public bool HasHoverSvgImage { get { return SvgImage != null || (HasImageUriImage && HoverImageUri.HasSvgImage) || HasHoverSvgImageCollectionImage; } }
+		public bool HasHoverSvgImage { get { return SvgImage != null || (HasHoverImageUriImage && hoverImageUriCore.HasSvgImage) || HasHoverSvgImageCollectionImage; } }
 		[Browsable(false)]
 		public bool HasHoverImageCollectionImage { get { return ImageCollection.IsImageListImageExists(HoverImages, HoverImageIndex); } }
 		[Browsable(false)]
