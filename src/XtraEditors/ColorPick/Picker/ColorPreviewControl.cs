@@ -44,7 +44,7 @@ namespace DevExpress.XtraEditors.ColorPick.Picker {
   internal class ColorPreviewControlViewInfo : ColorPickControlBaseViewInfo {
     public ColorPreviewControlViewInfo(ColorPreviewControl owner) : base(owner) {    }
     protected override Rectangle CalcContentRectCore(Rectangle bounds) {
-      return bounds.WithInflate(1, 1);
+      return bounds.WithInflate(-1, -1);
     }
     public Color Color { get { return Owner.Color; } }
     public new ColorPreviewControl Owner { get { return (ColorPreviewControl)base.Owner; } }
