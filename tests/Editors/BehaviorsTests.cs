@@ -47,6 +47,8 @@ namespace Tests.Editors {
 			var images = Assert.IsType<ImageCollection>(edit.Properties.LargeImages);
 			Assert.Equal(new[] { 0, 1 }, new[] { edit.Properties.Items[0].ImageIndex, edit.Properties.Items[1].ImageIndex });
 			Assert.Equal("AaAab", texts);
+			edit.Properties.Items.Add(new ImageComboBoxItem("C", null, -1));
+			Assert.Equal(2, edit.Properties.Items[2].ImageIndex);
 		}
 
 		[Fact]

@@ -68,9 +68,9 @@ namespace DevExpress.XtraEditors.Behaviors {
 			imageComboBoxEdit.Properties.LargeImages = imageCollection;
 			foreach (ImageComboBoxItem item in imageComboBoxEdit.Properties.Items) {
 				if (item != null) {
-					// A null item.Value throws here; the value's text is what the glyph is drawn
+					// A null item.Value gives empty text; the value's text is what the glyph is drawn
 					// from.
-					InternalEvent(imageComboBoxEdit, new StubGlyphEventArgs((Image image) => { imageCollection.Images.Add(image); }, imageComboBoxEdit.LookAndFeel, item.Value.ToString()));
+					InternalEvent(imageComboBoxEdit, new StubGlyphEventArgs((Image image) => { imageCollection.Images.Add(image); }, imageComboBoxEdit.LookAndFeel, Convert.ToString(item.Value)));
 					// Each handler call is expected to add exactly one image, so the newest image
 					// belongs to this item.
 					item.ImageIndex = imageCollection.Images.Count - 1;
