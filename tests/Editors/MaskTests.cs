@@ -12,6 +12,7 @@ namespace Tests.Editors {
 			var properties = new RepositoryItemTimeSpanEdit();
 			Assert.Equal("26:05", TimeSpanParser.GetDisplayText(Span, "{hh}:{mm}", properties));
 			Assert.Equal("01:02", TimeSpanParser.GetDisplayText(Span, "{dd}:{hh}", properties));
+			Assert.Equal("26 hours and 05 minutes", TimeSpanParser.GetDisplayText(Span, "{hh} hours and {mm} minutes", properties));
 			Assert.Equal(string.Empty, TimeSpanParser.GetDisplayText(null, "{hh}", properties));
 		}
 

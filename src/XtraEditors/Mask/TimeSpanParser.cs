@@ -23,9 +23,9 @@ namespace DevExpress.XtraEditors.Mask
             {
                 text = TimeSpanParser.Replace(text);
             }
-            // The largest unit in the whole pattern shows the floored total and the others only
+            // The largest unit among the bracketed parts shows the floored total and the others only
             // their own part. Example: 1 day 2 h 5 min with "{hh}:{mm}" gives "26:05".
-            SeniorFormat seniorFormat = TimeSpanParser.GetSeniorFormat(format);
+            SeniorFormat seniorFormat = TimeSpanParser.GetSeniorFormat(string.Concat(format.Split(new char[] { '{', '}' }).Where((string s, int i) => i % 2 == 1)));
             text = text.Replace(TimeSpanParser.DayToken, TimeSpanParser.FormatValue(format, SeniorFormat.Days, (double)((seniorFormat == SeniorFormat.Days) ? Math.Floor(value.TotalDays) : ((double)value.Days))));
             text = text.Replace(TimeSpanParser.HourToken, TimeSpanParser.FormatValue(format, SeniorFormat.Hours, (double)((seniorFormat == SeniorFormat.Hours) ? Math.Floor(value.TotalHours) : ((double)value.Hours))));
             text = text.Replace(TimeSpanParser.MinuteToken, TimeSpanParser.FormatValue(format, SeniorFormat.Minutes, (double)((seniorFormat == SeniorFormat.Minutes) ? Math.Floor(value.TotalMinutes) : ((double)value.Minutes))));
