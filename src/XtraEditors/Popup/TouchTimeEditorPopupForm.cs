@@ -82,10 +82,9 @@ namespace DevExpress.XtraEditors.Popup {
             else base.OnCloseButtonClick();
         }
         protected override bool ProcessDialogKey(Keys keyData) {
-            // Enter confirms in both modes. Outside the designer uiTypeEditor is null, so only
-            // DialogResult is set.
+            // Enter confirms in both modes, through the same path as the OK button.
             if(keyData == Keys.Return) {
-                CloseOwnerForm(DialogResult.OK);
+                OnOkButtonClick();
                 return true;
             }
             return base.ProcessDialogKey(keyData);
