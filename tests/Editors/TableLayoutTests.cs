@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.TableLayout;
 using Xunit;
 
@@ -17,6 +18,8 @@ namespace Tests.Editors {
 			Assert.Equal(CollectionChangeAction.Add, Assert.Single(actions));
 			Assert.Same(a, repository["A"]);
 			Assert.Null(repository["a"]);
+			TileItem item = ((ITileItemProvider)new ItemTemplateBase()).GetTileItem(null);
+			Assert.IsType<TemplatedItem>(item);
 		}
 
 		[Fact]

@@ -151,6 +151,6 @@ namespace DevExpress.XtraEditors.TableLayout
         {
             Name = string.Empty;
         }
-        TileItem ITileItemProvider.GetTileItem(object obj) { return templateItem; }
+        TileItem ITileItemProvider.GetTileItem(object obj) { return TemplateCore; }
     }
 }
