@@ -9,14 +9,14 @@ namespace DevExpress.XtraEditors.Mask
     {
         public static string GetDisplayText(object editValue, string format, RepositoryItemTimeSpanEdit properties)
         {
-            TimeSpan? nullable = TimeSpanParser.ObjectToTimeSpan(editValue, properties);
+            TimeSpan? timeSpan = TimeSpanParser.ObjectToTimeSpan(editValue, properties);
             // The text is empty when the value converts to null or the editor treats the raw value
             // as null.
-            if (nullable == null || properties.IsNullValue(editValue))
+            if (timeSpan == null || properties.IsNullValue(editValue))
             {
                 return string.Empty;
             }
-            TimeSpan value = nullable.Value;
+            TimeSpan value = timeSpan.Value;
             string text = format;
             // Each pass turns one bracketed part into a token or throws, until no brace is left.
             while (text.Any((char x) => TimeSpanParser.delimiterFormat.Contains(x.ToString())))
@@ -26,11 +26,11 @@ namespace DevExpress.XtraEditors.Mask
             // The largest unit among the bracketed parts shows the floored total and the others only
             // their own part. Example: 1 day 2 h 5 min with "{hh}:{mm}" gives "26:05".
             SeniorFormat seniorFormat = TimeSpanParser.GetSeniorFormat(string.Concat(format.Split(new char[] { '{', '}' }).Where((string s, int i) => i % 2 == 1)));
-            text = text.Replace(TimeSpanParser.DayToken, TimeSpanParser.FormatValue(format, SeniorFormat.Days, (double)((seniorFormat == SeniorFormat.Days) ? Math.Floor(value.TotalDays) : ((double)value.Days))));
-            text = text.Replace(TimeSpanParser.HourToken, TimeSpanParser.FormatValue(format, SeniorFormat.Hours, (double)((seniorFormat == SeniorFormat.Hours) ? Math.Floor(value.TotalHours) : ((double)value.Hours))));
-            text = text.Replace(TimeSpanParser.MinuteToken, TimeSpanParser.FormatValue(format, SeniorFormat.Minutes, (double)((seniorFormat == SeniorFormat.Minutes) ? Math.Floor(value.TotalMinutes) : ((double)value.Minutes))));
-            text = text.Replace(TimeSpanParser.SecondToken, TimeSpanParser.FormatValue(format, SeniorFormat.Seconds, (double)((seniorFormat == SeniorFormat.Seconds) ? Math.Floor(value.TotalSeconds) : ((double)value.Seconds))));
-            text = text.Replace(TimeSpanParser.MillisecondToken, TimeSpanParser.FormatValue(format, SeniorFormat.Milliseconds, (double)((seniorFormat == SeniorFormat.Milliseconds) ? Math.Floor(value.TotalMilliseconds) : ((double)value.Milliseconds))));
+            text = text.Replace(TimeSpanParser.DayToken, TimeSpanParser.FormatValue(format, SeniorFormat.Days, (seniorFormat == SeniorFormat.Days) ? Math.Floor(value.TotalDays) : value.Days));
+            text = text.Replace(TimeSpanParser.HourToken, TimeSpanParser.FormatValue(format, SeniorFormat.Hours, (seniorFormat == SeniorFormat.Hours) ? Math.Floor(value.TotalHours) : value.Hours));
+            text = text.Replace(TimeSpanParser.MinuteToken, TimeSpanParser.FormatValue(format, SeniorFormat.Minutes, (seniorFormat == SeniorFormat.Minutes) ? Math.Floor(value.TotalMinutes) : value.Minutes));
+            text = text.Replace(TimeSpanParser.SecondToken, TimeSpanParser.FormatValue(format, SeniorFormat.Seconds, (seniorFormat == SeniorFormat.Seconds) ? Math.Floor(value.TotalSeconds) : value.Seconds));
+            text = text.Replace(TimeSpanParser.MillisecondToken, TimeSpanParser.FormatValue(format, SeniorFormat.Milliseconds, (seniorFormat == SeniorFormat.Milliseconds) ? Math.Floor(value.TotalMilliseconds) : value.Milliseconds));
             return text;
         }
 
@@ -71,13 +71,12 @@ namespace DevExpress.XtraEditors.Mask
         /// </summary>
         private static int CalcDigitCount(string format, char c)
         {
-            string[] array = format.Split(new char[] { '{', '}' });
-            for (int i = 1; i < array.Length; i += 2)
+            string[] parts = format.Split(new char[] { '{', '}' });
+            for (int i = 1; i < parts.Length; i += 2)
             {
-                if (array[i].Contains(c))
+                if (parts[i].Contains(c))
                 {
-                    string text = array[i];
-                    return text.Count((char x) => x == c);
+                    return parts[i].Count((char x) => x == c);
                 }
             }
             return 0;
@@ -101,48 +100,48 @@ namespace DevExpress.XtraEditors.Mask
         {
             // This pairs the first '}' with the last '{' before it. A '{' with no '}', or a '}'
             // followed later by a '{', leaves a negative gap and throws.
-            int num = -1;
-            int num2 = -1;
+            int openIndex = -1;
+            int closeIndex = -1;
             for (int i = 0; i < text.Length; i++)
             {
                 if (TimeSpanParser.delimiterFormat[0] == text[i].ToString())
                 {
-                    num = i;
+                    openIndex = i;
                 }
                 if (TimeSpanParser.delimiterFormat[1] == text[i].ToString())
                 {
-                    num2 = i;
+                    closeIndex = i;
                 }
-                if (num != -1 && num2 != -1)
+                if (openIndex != -1 && closeIndex != -1)
                 {
                     break;
                 }
             }
-            if (num2 - num < 0)
+            if (closeIndex - openIndex < 0)
             {
                 throw new Exception("Bad display format");
             }
-            string text2 = text.Substring(num, num2 - num + 1);
+            string part = text.Substring(openIndex, closeIndex - openIndex + 1);
             // A part's unit is the first letter found in the order d, h or H, m, s, f, so "{dd
             // hh}" counts as days.
-            switch (TimeSpanParser.GetSeniorFormat(text2))
+            switch (TimeSpanParser.GetSeniorFormat(part))
             {
             case SeniorFormat.Days:
                 // String.Replace swaps every identical bracketed part, so repeated parts are
                 // handled in one pass.
-                text = text.Replace(text2, TimeSpanParser.DayToken);
+                text = text.Replace(part, TimeSpanParser.DayToken);
                 break;
             case SeniorFormat.Hours:
-                text = text.Replace(text2, TimeSpanParser.HourToken);
+                text = text.Replace(part, TimeSpanParser.HourToken);
                 break;
             case SeniorFormat.Minutes:
-                text = text.Replace(text2, TimeSpanParser.MinuteToken);
+                text = text.Replace(part, TimeSpanParser.MinuteToken);
                 break;
             case SeniorFormat.Seconds:
-                text = text.Replace(text2, TimeSpanParser.SecondToken);
+                text = text.Replace(part, TimeSpanParser.SecondToken);
                 break;
             case SeniorFormat.Milliseconds:
-                text = text.Replace(text2, TimeSpanParser.MillisecondToken);
+                text = text.Replace(part, TimeSpanParser.MillisecondToken);
                 break;
             case SeniorFormat.None:
                 throw new Exception("Bad display format");
