@@ -18,6 +18,8 @@ namespace Tests.Navigation {
 			second.IsMain = true;
 			Assert.Same(second, pane.MainButton);
 			Assert.False(first.IsMain);
+			second.IsMain = false;
+			Assert.Null(pane.MainButton);
 		}
 
 		[Fact]

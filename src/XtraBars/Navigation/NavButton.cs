@@ -21,9 +21,7 @@ namespace DevExpress.XtraBars.Navigation {
             set {
                 if(isMain == value) return;
                 isMain = value;
-                // Only setting the flag to true notifies the pane. Clearing it raises nothing.
-                if(isMain)
-                    OnIsMainChanged();
+                OnIsMainChanged();
             }
         }
         protected void OnIsMainChanged() {

@@ -28,10 +28,15 @@ namespace DevExpress.XtraBars.Navigation {
 		public TileNavButtonCollection Buttons { get; private set; }
 		public NavButton MainButton { get; private set; }
 		/// <summary>
-		/// Only one button is the main one: a new main button clears the flag on the previous one.
+		/// Only one button is the main one: a new main button clears the flag on the previous one,
+		/// and clearing the flag of the main button leaves the pane without one.
 		/// </summary>
 		protected internal virtual void OnMainButtonChanged(NavButton button) {
 			NavButton prev = MainButton;
+			if(!button.IsMain) {
+				if(prev == button) MainButton = null;
+				return;
+			}
 			MainButton = button;
 			if(prev != null && prev != button) prev.IsMain = false;
 		}
