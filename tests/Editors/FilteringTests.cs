@@ -103,7 +103,7 @@ namespace Tests.Editors {
 		}
 
 		[Fact]
-		public void ResetButtonShowsWhileEveryItemIsEnabled() {
+		public void ResetButtonShowsWhileAnItemIsEnabled() {
 			var button = new CommandContextButton("Reset");
 			button.UpdateVisibility();
 			Assert.Equal(ContextItemVisibility.Hidden, button.Visibility);
@@ -113,6 +113,8 @@ namespace Tests.Editors {
 			item.Enabled = false;
 			Assert.Equal(ContextItemVisibility.Hidden, button.Visibility);
 			item.Enabled = true;
+			Assert.Equal(ContextItemVisibility.Visible, button.Visibility);
+			button.AddItem("ResetAllCommand").Enabled = false;
 			Assert.Equal(ContextItemVisibility.Visible, button.Visibility);
 		}
 	}

@@ -56,7 +56,7 @@ namespace DevExpress.XtraEditors.Filtering {
                 : ContextItemVisibility.Hidden;
         }
         /// <summary>
-        /// An empty menu hides the button, and so does a single disabled item.
+        /// An empty menu hides the button, and so does a menu whose items are all disabled.
         /// </summary>
         private bool CanVisibility() {
             // ReSharper disable once RedundantIfElseBlock
@@ -66,11 +66,11 @@ namespace DevExpress.XtraEditors.Filtering {
                 // The cast assumes every item is a CommandMenuItem, which AddItem guarantees. Any
                 // other DXMenuItem added to the menu would throw InvalidCastException here.
                 foreach (CommandMenuItem menuItem in resetMenu.Items) {
-                    if (!menuItem.Enabled) {
-                        return false;
+                    if (menuItem.Enabled) {
+                        return true;
                     }
                 }
-                return true;
+                return false;
             }
         }
     } 
