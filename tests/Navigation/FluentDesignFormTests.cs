@@ -33,6 +33,7 @@ namespace Tests.Navigation {
 			Create().DrawText(cache);
 			Assert.Equal(248, cache.TextBounds.X);
 			Assert.Equal(400, cache.TextBounds.Width);
+			new Painter(new FluentDesignForm()) { Text = "Mail", TextBounds = new Rectangle(40, 0, 600, 30) }.DrawText(cache);
 		}
 
 		[Fact]

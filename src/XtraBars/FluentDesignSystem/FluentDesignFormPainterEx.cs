@@ -131,8 +131,8 @@ namespace DevExpress.XtraBars.FluentDesignSystem {
             ObjectPainter.DrawObject(cache, painter, navControlCaptionPartElemInfo);
         }
         /// <summary>
-        /// Default mode, or a pane that is hidden or not using DirectComposition, falls back to the
-        /// base painter.
+        /// Default mode, or no pane, or a pane that is hidden or not using DirectComposition, falls
+        /// back to the base painter.
         /// </summary>
         bool UseStandardPainting() {
             return this.currentPaintMode == DevExpress.XtraBars.FluentDesignCaptionPaintMode.Default
@@ -352,7 +352,7 @@ namespace DevExpress.XtraBars.FluentDesignSystem {
             return tempRec;
         }
         bool CheckNavigationControlSettings() {
-            return NavigationControl.DirectCompositionEnabled && NavigationControl.Visible;
+            return NavigationControl != null && NavigationControl.DirectCompositionEnabled && NavigationControl.Visible;
         }
         protected override void DrawSkinElementRegular(GraphicsCache cache, SkinElementInfo captionPart) {
             // The skin's own caption icon is suppressed so that only the icon placed by DrawIcon
